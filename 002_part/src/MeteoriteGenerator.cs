@@ -1,0 +1,286 @@
+using UnityEngine;
+using System.Collections;
+using System;
+using UnityEngine.UI;
+using GooglePlayGames;
+
+[System.Serializable]
+public class MeteoriteGenerator : MonoBehaviour{
+
+	public GameObject Meteorite;
+	public UnityScript.Lang.Array currentLevel;
+	public float startTime;
+	public Apocalypse g;
+	public float nextItemTime;
+	public int survivorPhase = 1;
+	
+	
+	GameObject TopLeft;
+	GameObject TopRight;
+	GameObject BottomLeft;
+	GameObject BottomRight;
+	
+	public int lastShootCount;
+
+	// Use this for initialization
+	public virtual void Start(){
+		g = (Apocalypse)Camera.main.GetComponent(typeof(Apocalypse));
+		object levelItems = g.currentLevel.levelCallback.Call(new object[0]);
+		// The level callback may return a non-Array, so it is coerced before items are removed
+		// from the front.
+		if(!(levelItems is UnityScript.Lang.Array))levelItems = Boo.Lang.Runtime.RuntimeServices.Coerce(levelItems,typeof(UnityScript.Lang.Array));
+		currentLevel = (UnityScript.Lang.Array)levelItems;
+		startTime = Time.time;
+		nextItemTime = 0;
+		if(g.currentLevel.isSurvivor()){
+			Time.timeScale = 1;
+			TopLeft = GameObject.Find("TopLeftLimit");
+			TopRight = GameObject.Find("TopRightLimit");
+			BottomLeft = GameObject.Find("BottomLeftLimit");
+			BottomRight = GameObject.Find("BottomRightLimit");
+			// The survival score baseline, so the first online submit sends only points scored in
+			// this session.
+			lastShootCount = g.currentScore;
+		}
+	}
+	
+	// Update is called once per frame
+	public virtual void Update (){
+		if(currentLevel.length > 0){ //if there is another item then check if there is the time to add it..
+			GameElement currentGameElement = (GameElement)currentLevel[0];
+			float currentTime = Time.time;
+			
+			// Item times count from startTime. Only one item is taken per frame, even if several
+			// are due.
+			if(currentGameElement.time <= currentTime - startTime){ //add it
+				craftItem(currentGameElement);
+				
+				currentLevel.RemoveAt(0); //remove the current item
+			}
+		}else if(g.currentLevel.isSurvivor()){ //endless level
+			survivorMode();
+		}else if(GameObject.FindGameObjectsWithTag("Meteorite").Length == 0 && GameObject.FindGameObjectsWithTag("Meteorite").Length == 0){ //if there is no other items then win...
+			Time.timeScale=1;
+			StartCoroutine(g.win());
+			Destroy(this);
+			
+		}
+		
+	}
+	
+	public virtual void craftItem(GameElement currentGameElement){
+		GameObject prefab;
+		if(currentGameElement.type == "BossMusic"){
+			g.GetComponent<AudioSource>().Stop();
+			g.GetComponent<AudioSource>().clip = g.Apocalypse2Music;
+			g.GetComponent<AudioSource>().Play();
+		}else if(currentGameElement.type == "RotateEarth"){
+			StartCoroutine(RotateEarth(currentGameElement.startPosition,currentGameElement.endPosition,currentGameElement.speed,currentGameElement.hasChild));
+		}else{
+			// On 1 April every spawned object uses the fish01 resource. This changes the element's
+			// type in place.
+			if(System.DateTime.Now.Day == 1 && System.DateTime.Now.Month == 4 ){
+				currentGameElement.type = "fish01";
+			}
+			prefab = (GameObject) UnityEngine.Object.Instantiate((UnityEngine.Object)g.getResource(currentGameElement.type),currentGameElement.startPosition,new Quaternion(0,0,0,0));
+			if(currentGameElement.damageToEarth > 100){
+				// A damage value above 100 sets a uniform scale, e.g. 103 gives a scale of 3.
+				prefab.transform.localScale = new Vector3(currentGameElement.damageToEarth - 100,currentGameElement.damageToEarth - 100,currentGameElement.damageToEarth - 100);
+			}
+			GameElementContainer gec = (GameElementContainer)prefab.GetComponent(typeof(GameElementContainer));
+			gec.gameElement = currentGameElement;
+			// The element starts at time 0 here. UFO2Controller lerps from this startTime.
+			gec.gameElement.startTime = 0;
+			
+			//set speed
+			goToEarth gte = (goToEarth)prefab.GetComponent(typeof(goToEarth));
+			if(gte)gte.speed = currentGameElement.speed;
+		}
+	}
+	public virtual void survivorMode(){
+		
+		//Fields
+		
+		//when next meteoire appears
+		float maxSeconds = 2.0f;
+		
+		//if exceeds surivor phase 4 (16 times), rain of meteoires
+		float minSecSurvivor4 = 0.2f;
+		
+		//if exceeds surivor phase 8, double rain of meteoires
+		float minSecSurvivor8 = 0.3f;
+		
+		//if exceeds surivor phase 12, fast rain of meteoires
+		float minSecSurvivor12 = 0.1f;
+		
+		//if exceeds surivor phase 16, fast rain of meteoires
+		float minSec = 0.0f;
+		
+		
+		//create a random item
+		if(nextItemTime == 0 || Time.time > nextItemTime){
+		
+			// Each call seeds a new Random from the clock. Calls close together can then draw the
+			// same values.
+			System.Random rnd = new System.Random();
+			float nextSeconds = 0;
+			
+			//every twenty items, change camera orientation and position
+			if(survivorPhase % 20 == 0){
+				// Lands on a multiple of 20 from 0 to 160, so the survivorPhase/20 tier jumps at
+				// random, e.g. Next gives 4, so 4*20-20 = 60 and the tier is 3. The next 20 spawns
+				// then run before the camera moves again.
+				survivorPhase = ((rnd.Next(1,10))*20)-20;
+				UnityScript.Lang.Array posAndRot = (UnityScript.Lang.Array)(System.Array)g.getRandomPositionAndRotation();
+				Quaternion quart = Quaternion.identity;
+				quart.eulerAngles = (Vector3)posAndRot[1];
+				g.helper.MoveObject(Camera.main.transform,Camera.main.transform.position,(Vector3)posAndRot[0],Camera.main.transform.rotation,quart,3);
+				nextSeconds = nextSeconds + 4; 
+			}
+			
+			//every ten items, update score online!
+			if(survivorPhase % 10 == 0 && ((g.currentScore - lastShootCount) != 0) && g.googleId != string.Empty){
+				string data = "google_id=" + g.googleId + "&score=" + (g.currentScore - lastShootCount);
+				// The request runs as a coroutine, so the achievement check below reads the
+				// earlier response, not the reply to this submission.
+				StartCoroutine(g.executeGet("survivor",g.submitSurvivorURL + data,g.web["survivor"].ToString()));
+				
+				//update archivements! just to check
+				int currentScore;
+				// Reads the second ';'-separated field of the cached survivor response. Without a
+				// second field the index throws; a non-numeric field leaves currentScore at 0 and
+				// no achievement is reported.
+				int.TryParse(((string)g.web["survivor"].ToString().Split(";"[0])[1]),out currentScore);
+				if(currentScore >= 10)PlayGamesPlatform.Instance.ReportProgress("ACHIEVEMENT_ID_SURVIVOR_10",100.0f,delegate(bool success){              });
+				if(currentScore >= 50)PlayGamesPlatform.Instance.ReportProgress("ACHIEVEMENT_ID_SURVIVOR_50",100.0f,delegate(bool success){              });
+				if(currentScore >= 100)PlayGamesPlatform.Instance.ReportProgress("ACHIEVEMENT_ID_SURVIVOR_100",100.0f,delegate(bool success){              });
+				if(currentScore >= 200)PlayGamesPlatform.Instance.ReportProgress("ACHIEVEMENT_ID_SURVIVOR_200",100.0f,delegate(bool success){              });
+				if(currentScore >= 300)PlayGamesPlatform.Instance.ReportProgress("ACHIEVEMENT_ID_SURVIVOR_300",100.0f,delegate(bool success){              });
+				if(currentScore >= 400)PlayGamesPlatform.Instance.ReportProgress("ACHIEVEMENT_ID_SURVIVOR_400",100.0f,delegate(bool success){              });
+				if(currentScore >= 500)PlayGamesPlatform.Instance.ReportProgress("ACHIEVEMENT_ID_SURVIVOR_500",100.0f,delegate(bool success){              });
+				if(currentScore >= 1000)PlayGamesPlatform.Instance.ReportProgress("ACHIEVEMENT_ID_SURVIVOR_1000",100.0f,delegate(bool success){              });
+				if(currentScore >= 10000)PlayGamesPlatform.Instance.ReportProgress("ACHIEVEMENT_ID_SURVIVOR_10000",100.0f,delegate(bool success){              });
+				// Only the score gained since the last submit is sent, e.g. 57 now and 40 last
+				// time sends 17.
+				lastShootCount = g.currentScore;
+			}
+			
+			int currentSurvivorPhase = survivorPhase/20;
+			craftRandomGameElement(currentSurvivorPhase);
+			// System.Random.Next has an exclusive upper bound, so Next(1,2) always gives 1. With a
+			// camera move this adds up to 5 seconds.
+			nextSeconds = nextSeconds + rnd.Next(1,(int)maxSeconds);
+			
+			
+			// These windows are checked in order, and a later matching window overwrites
+			// nextSeconds.
+			if (survivorPhase % 20 >= 4
+				&& survivorPhase % 20 <= 6){
+				// Next(0,0) returns 0 because the cast truncates 0.2 to 0. The burst windows below
+				// therefore spawn on consecutive frames and replace any camera-move delay.
+				nextSeconds = rnd.Next(0,(int)minSecSurvivor4);
+			}
+			
+			if (currentSurvivorPhase >= 2
+				&& survivorPhase % 20 >= 15
+				&& survivorPhase % 20 <= 17){
+				nextSeconds = rnd.Next(0,(int)minSecSurvivor8);
+			}
+			
+			
+			if (currentSurvivorPhase >= 4
+				&& survivorPhase % 20 >= 8
+				&& survivorPhase % 20 <= 10){
+				nextSeconds = rnd.Next(0,(int)minSecSurvivor12);
+			}
+			
+			if (currentSurvivorPhase >= 7
+				&& survivorPhase % 20 >= 12
+				&& survivorPhase % 20 <= 14){
+				nextSeconds = minSec;
+			}
+			
+			//define the next time to add an element
+			nextItemTime = Time.time + nextSeconds;
+			
+			survivorPhase = survivorPhase + 1;
+		}
+		
+	}
+	
+	public virtual void  craftRandomGameElement(int currentSurvivorPhase){
+		System.Random rnd = new System.Random();
+		
+		//what will appear
+		string[] items = new string[]{"Meteorite01",
+										"minimeteorite01",
+										"acrimsat",
+										"Meteor2",
+										"hst",
+										"jason-1",
+										"meteor2",
+										"minimeteorite3",
+										"minimeteor2",
+										"minimeteor4",
+										"missile",
+										"sputnik",
+										"drone"};
+		
+		
+		//from where it will appear
+		int firstOrSecondWay = UnityEngine.Random.Range(1,5);
+		Vector3 randomStart = new Vector3();
+		Vector3 singleStart = new Vector3();
+		Vector3 singleEnd = new Vector3();
+		
+		if(firstOrSecondWay == 1){
+			singleStart = TopLeft.transform.position;
+			singleEnd = TopRight.transform.position;
+		}else if(firstOrSecondWay == 2){
+			singleStart = TopRight.transform.position;
+			singleEnd = BottomRight.transform.position;
+		}else if(firstOrSecondWay == 3){
+			singleStart = BottomLeft.transform.position;
+			singleEnd = BottomRight.transform.position;
+		}else if(firstOrSecondWay == 4){
+			singleStart = TopLeft.transform.position;
+			singleEnd = BottomLeft.transform.position;
+		}
+		
+		// Picks a random point along one edge between two of the four limit markers, which are
+		// found only in survival Start.
+		randomStart = Vector3.Lerp(singleStart,singleEnd,UnityEngine.Random.value);
+		
+		//create the object
+		string item = items[rnd.Next(0,items.Length)];
+		int speed;
+		// The upper bounds are exclusive: tier 5 and above gives speed 4 or 5, lower tiers always
+		// give 2.
+		if(currentSurvivorPhase >= 5)speed = rnd.Next(4,6); else speed = rnd.Next(2,3);
+		GameElement newGameElement = new GameElement(0,item,speed,randomStart,3,20,false,1);
+		craftItem(newGameElement);
+	}
+	
+	public virtual IEnumerator RotateEarth(Vector3 camRot,Vector3 camPos,float speed,bool waitForAllObjectDeath){
+		
+		//Only for those levels what a wait all objects are dead
+		if(g.currentLevel.isApocalypse())waitForAllObjectDeath = true;
+		if(waitForAllObjectDeath){
+			while(GameObject.FindGameObjectsWithTag("Meteorite").Length > 0){
+				yield return new WaitForSeconds(0.5f);
+			}
+		}
+		
+		//vars
+		Quaternion camRotQuart  = Quaternion.identity;
+		Quaternion camRotQuart2 = Quaternion.identity;
+		
+		//rotate
+		camRotQuart = Camera.main.transform.rotation;
+		// camRot holds Euler angles, while camPos is the target position.
+		camRotQuart2.eulerAngles = camRot;
+		
+		g.helper.MoveObject(Camera.main.transform,Camera.main.transform.position,camPos,camRotQuart,camRotQuart2,speed);
+	}
+	
+}
