@@ -43,7 +43,7 @@ public class collisionDetector : MonoBehaviour
 		
 		//HIT ANIMATION
 		
-		ShakeCamera s = (ShakeCamera) Camera.main.GetComponent(typeof(ShakeCamera));
+		ScreenShake s = (ScreenShake) Camera.main.GetComponent(typeof(ScreenShake));
 		s.Shake();
 		
 		

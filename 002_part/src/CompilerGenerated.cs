@@ -1,0 +1,20 @@
+using System;
+
+namespace CompilerGenerated {
+
+	// The callable UnityScript made around a method that takes a bool (GUIWin hands
+	// startCurrentMission to showInterstitial), as Level.LevelLoader wraps its loader.
+	public sealed class az : Boo.Lang.ICallable {
+		private readonly Action<bool> method;
+
+		public az(Action<bool> method) {
+			this.method = method;
+		}
+
+		// args[0] is the bool handed on; nothing is returned.
+		public object Call(object[] args) {
+			method((bool)args[0]);
+			return null;
+		}
+	}
+}
