@@ -34,7 +34,7 @@ public static class Scene
 		// The earth
 		GameObject earth = new GameObject("terre");
 		earth.layer = 2; // Ignore Raycast: taps go through it
-		earth.transform.localScale = new Vector3(4, 4, 4);
+		earth.transform.localScale = new Vector3(2, 2, 2);
 		Art(earth, "earth1");
 		earth.AddComponent<SphereCollider>();
 		earth.AddComponent<Rigidbody>();
@@ -56,10 +56,6 @@ public static class Scene
 
 		new GameObject("gradient").AddComponent<GUITexture>().texture = Tex("gradient");
 
-		new GameObject("TopLeftLimit").transform.position = new Vector3(-8, 8, 0);
-		new GameObject("TopRightLimit").transform.position = new Vector3(8, 8, 0);
-		new GameObject("BottomLeftLimit").transform.position = new Vector3(-8, -8, 0);
-		new GameObject("BottomRightLimit").transform.position = new Vector3(8, -8, 0);
 
 		GameObject[] stars = new GameObject[3];
 		for (int i = 0; i < 3; i++) {
@@ -73,6 +69,11 @@ public static class Scene
 		cam.transform.position = new Vector3(3.2f, 0, -14);
 		cam.transform.rotation = Quaternion.identity;
 		cam.AddComponent<Camera>();
+		// Survivor mode spawns along the view's edges, so the limits ride with the camera, at depth 12.
+		Limit(cam, "TopLeftLimit", -4, 6);
+		Limit(cam, "TopRightLimit", 4, 6);
+		Limit(cam, "BottomLeftLimit", -4, -6);
+		Limit(cam, "BottomRightLimit", 4, -6);
 		cam.AddComponent<AudioSource>();
 		cam.AddComponent<FileWriter>();
 		cam.AddComponent<FileHelper>();
@@ -124,6 +125,13 @@ public static class Scene
 		cl.starBoard = Tex("starBoard");
 
 		return game;
+	}
+
+	static void Limit(GameObject cam, string name, float x, float y)
+	{
+		GameObject limit = new GameObject(name);
+		limit.transform.parent = cam.transform;
+		limit.transform.localPosition = new Vector3(x, y, 12);
 	}
 
 	// A blank placeholder texture.

@@ -8,8 +8,8 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// A game played as the start program plays it: the scene from example/, a score-server stand-in and its
-/// own data folder, driven frame by frame.
+/// The game as the start program plays it: the scene from example/, a score-server stand-in, its own data folder,
+/// and the start program's commands.
 /// </summary>
 public class Play : IDisposable
 {
@@ -30,57 +30,24 @@ public class Play : IDisposable
 	{
 		Application.persistentDataPath = data;
 		game = Scene.Build(server.url);
-		Frame();
 	}
 
-	public void Frame(int n = 1)
+	/// <summary>Runs the start program's commands; returns what it printed.</summary>
+	public string Run(params string[] commands)
 	{
-		for (int i = 0; i < n; i++) Engine.Frame();
+		StringWriter output = new StringWriter();
+		Program.Run(new StringReader(string.Join("\n", commands)), output);
+		return output.ToString();
 	}
 
-	public void Seconds(float s) => Frame((int)Math.Ceiling(s / Engine.frameStep));
-
-	/// <summary>Runs frames until the condition holds, at most the given seconds of frames.</summary>
-	public bool Until(Func<bool> condition, float seconds = 60)
+	/// <summary>Runs the command until the condition holds, at most the given number of times.</summary>
+	public bool Until(Func<bool> condition, string command = "wait 0.1", int times = 3000)
 	{
-		for (int i = 0; i < seconds / Engine.frameStep; i++)
-		{
-			if (condition()) return true;
-			Engine.Frame();
-		}
+		for (int i = 0; i < times && !condition(); i++) Run(command);
 		return condition();
 	}
 
-	public string[] Texts(string kind = null) =>
-		Engine.drawn.Where(d => kind == null || d.kind == kind).Select(d => d.text).ToArray();
-
 	public bool Shows(string text) => Engine.drawn.Any(d => d.text == text);
-
-	public void Click(string label)
-	{
-		Engine.Drawn b = Engine.drawn.Last(d => d.kind == "button" && d.text == label);
-		Engine.Click(b.rect.x + b.rect.width / 2, b.rect.y + b.rect.height / 2);
-		Frame();
-	}
-
-	public void Key(KeyCode key)
-	{
-		Engine.KeyDown(key);
-		Frame();
-	}
-
-	/// <summary>Touches every on-screen object that can be shot, once.</summary>
-	public void TapAll()
-	{
-		int finger = 0;
-		foreach (GameElementContainer gec in Objects<GameElementContainer>())
-			if (gec.GetComponent<Renderer>().isVisible)
-				Engine.Touch(Camera.main.WorldToScreenPoint(gec.transform.position), TouchPhase.Began, finger++);
-		Frame();
-	}
-
-	public static T[] Objects<T>() where T : Component =>
-		GameObject.FindGameObjectsWithTag("Meteorite").Select(g => g.GetComponent<T>()).Where(c => c).ToArray();
 
 	public void Dispose()
 	{
