@@ -24,6 +24,7 @@ public static class Scene
 		Ufo("ufoboss", true);
 
 		GameObject laser = Engine.Prefab("lasershot");
+		laser.tag = "Meteorite"; // cleared at game over with the rest
 		laser.AddComponent<laserScript>().speed = 6;
 		laser.AddComponent<Light>();
 		Art(laser, "lasershot");

@@ -183,7 +183,7 @@ public class Apocalypse : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Starts a mission: the earth back to full health, then after wait the in-game stage and a
+	/// Starts a mission: the earth back to full health and the in-game stage, then after wait a
 	/// MeteoriteGenerator, which reads currentLevel in its Start.
 	/// </summary>
 	public virtual IEnumerator inGame(Level level, float wait) {
@@ -192,8 +192,9 @@ public class Apocalypse : MonoBehaviour {
 		earth.SetActive(true);
 		cd.damageToEarth = 0;
 		cd.changeEarthMaterial(5);
-		yield return new WaitForSeconds(wait);
+		// In game at once, so that the screen that started it takes no second click while waiting.
 		currentStage = Stages.inGame;
+		yield return new WaitForSeconds(wait);
 		gameObject.AddComponent<MeteoriteGenerator>();
 	}
 
@@ -226,7 +227,8 @@ public class Apocalypse : MonoBehaviour {
 	// Stops the mission; collisionDetector deactivates the earth once this ends.
 	public virtual IEnumerator gameOver() {
 		MeteoriteGenerator mg = (MeteoriteGenerator) GetComponent(typeof(MeteoriteGenerator));
-		if (mg) Destroy(mg);
+		// Disabled at once, as Destroy waits for the end of the frame.
+		if (mg) { mg.enabled = false; Destroy(mg); }
 		foreach (GameObject meteorite in GameObject.FindGameObjectsWithTag("Meteorite"))
 			Destroy(meteorite);
 		Time.timeScale = 1;

@@ -17,6 +17,8 @@ public class ScoreServer
 	class Entry { public string name; public long score; }
 
 	public string url;
+	// Every request's path and query, in order, for a caller to see what the game sent.
+	public readonly List<string> requests = new List<string>();
 	int port;
 	HttpListener listener;
 	Thread thread;
@@ -106,6 +108,7 @@ public class ScoreServer
 		NameValueCollection query = HttpUtility.ParseQueryString(q < 0 ? "" : rawUrl.Substring(q + 1));
 		lock (data)
 		{
+			requests.Add(rawUrl);
 			switch (path)
 			{
 				case "/scores": return Scores(Level(query, "type"), Text(query, "platform_id"));
