@@ -79,7 +79,6 @@ namespace UnityEngine
 		public GUIStyleState normal = new GUIStyleState();
 		public TextAnchor alignment;
 		public Font font;
-		public int fontSize;
 	}
 
 	public class Texture : Object

@@ -41,11 +41,6 @@ namespace UnityEngine
 			get { return (Touch[])touchList.Clone(); }
 		}
 
-		public static int touchCount
-		{
-			get { return touchList.Length; }
-		}
-
 		// True during the frame after Engine.KeyDown(key).
 		public static bool GetKeyDown(KeyCode key)
 		{

@@ -283,11 +283,6 @@ namespace UnityEngine
 			Engine.StopCoroutines(this, methodName);
 		}
 
-		public void StopAllCoroutines()
-		{
-			Engine.StopCoroutines(this, null);
-		}
-
 		// Calls the method (no parameters, any access) after time seconds of scaled time.
 		public void Invoke(string methodName, float time)
 		{

@@ -76,11 +76,6 @@ namespace UnityEngine
 			Values()[key] = value;
 		}
 
-		public static bool HasKey(string key)
-		{
-			return Values().ContainsKey(key);
-		}
-
 		public static void Save()
 		{
 			StringBuilder text = new StringBuilder();
