@@ -52,6 +52,14 @@ namespace UnityEngine
 			return new Vector3((ndcX + 1f) * 0.5f * Screen.width, (ndcY + 1f) * 0.5f * Screen.height, local.z);
 		}
 
+		// Whether any of the sphere is on screen, in front of the near plane.
+		internal bool Sees(Vector3 centre, float radius)
+		{
+			Vector3 s = WorldToScreenPoint(centre);
+			float pad = s.z > 0 ? radius * Focal() / s.z * Screen.height * 0.5f : 0;
+			return s.z + radius > nearClipPlane && s.x >= -pad && s.x <= Screen.width + pad && s.y >= -pad && s.y <= Screen.height + pad;
+		}
+
 		// The ray from the near plane through that pixel.
 		public Ray ScreenPointToRay(Vector3 position)
 		{

@@ -29,7 +29,6 @@ namespace UnityEngine
 	{
 		public AudioClip clip;
 		public float volume = 1f;
-		public AudioClip lastOneShot; // the stand-in's own: the last clip given to PlayOneShot
 
 		public bool isPlaying { get; private set; }
 
@@ -45,7 +44,6 @@ namespace UnityEngine
 
 		public void PlayOneShot(AudioClip clip)
 		{
-			lastOneShot = clip;
 		}
 	}
 

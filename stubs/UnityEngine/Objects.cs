@@ -43,19 +43,14 @@ namespace UnityEngine
 			return !(a == b);
 		}
 
-		public static Object Instantiate(Object original)
-		{
-			return Engine.Copy(original, false, default(Vector3), default(Quaternion));
-		}
-
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
 		{
-			return Engine.Copy(original, true, position, rotation);
+			return Engine.Copy(original, position, rotation);
 		}
 
 		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
 		{
-			return (T)Engine.Copy(original, true, position, rotation);
+			return (T)Engine.Copy(original, position, rotation);
 		}
 
 		// Removal happens at the end of the current frame, or once t seconds of scaled time have passed.
@@ -67,11 +62,6 @@ namespace UnityEngine
 		public static void Destroy(Object obj, float t)
 		{
 			Engine.ScheduleDestroy(obj, t);
-		}
-
-		internal Object ShallowCopy()
-		{
-			return (Object)MemberwiseClone();
 		}
 	}
 

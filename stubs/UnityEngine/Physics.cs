@@ -15,11 +15,10 @@ namespace UnityEngine
 	{
 		public float radius = 0.5f;
 
-		// radius times the largest component of the object's world scale, centred on transform.position.
+		// Centred on transform.position.
 		internal float WorldRadius()
 		{
-			Vector3 s = transform.lossyScale;
-			return radius * Math.Max(Math.Abs(s.x), Math.Max(Math.Abs(s.y), Math.Abs(s.z)));
+			return radius * transform.largestScale;
 		}
 	}
 

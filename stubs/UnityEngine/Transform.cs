@@ -59,6 +59,16 @@ namespace UnityEngine
 			get { return parentValue == null ? localScaleValue : Mul(parentValue.lossyScale, localScaleValue); }
 		}
 
+		// The largest component of the world scale: what a sphere's radius is multiplied by.
+		internal float largestScale
+		{
+			get
+			{
+				Vector3 s = lossyScale;
+				return Mathf.Max(Mathf.Abs(s.x), Mathf.Abs(s.y), Mathf.Abs(s.z));
+			}
+		}
+
 		// Setting the parent keeps the local values as they are. A fresh object (no component but this Transform)
 		// put under an asset becomes an asset too.
 		public Transform parent

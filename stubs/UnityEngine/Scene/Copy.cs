@@ -9,29 +9,18 @@ namespace UnityEngine
 {
 	public static partial class Engine
 	{
-		internal static Object Copy(Object original, bool placed, Vector3 position, Quaternion rotation)
+		internal static Object Copy(Object original, Vector3 position, Quaternion rotation)
 		{
 			if ((object)original == null)
 				throw new ArgumentException("The Object you want to instantiate is null.");
-			GameObject source = original as GameObject;
-			if ((object)source == null && original is Component)
-				source = ((Component)original).gameObject;
-			if ((object)source == null)
-			{
-				// Not part of a scene (a material, a texture...): a plain copy.
-				Object plain = original.ShallowCopy();
-				plain.destroyed = false;
-				plain.name = original.name + "(Clone)";
-				return plain;
-			}
+			GameObject source = original as GameObject ?? ((Component)original).gameObject;
 
 			Dictionary<Object, Object> map = new Dictionary<Object, Object>();
 			List<Component> made = new List<Component>(); // the originals' components, in hierarchy order
 			GameObject root = CopyTree(source, null, map, made);
 			root.name = source.name + "(Clone)";
-			root.transform.localPosition = placed ? position : source.transform.position;
-			root.transform.localRotation = placed ? rotation : source.transform.rotation;
-			root.transform.localScale = source.transform.localScale;
+			root.transform.localPosition = position;
+			root.transform.localRotation = rotation;
 
 			foreach (Component c in made)
 				CopyFields(c, map[c], map);
