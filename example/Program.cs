@@ -19,9 +19,7 @@ public static class Program
 		ScoreServer server = new ScoreServer(port);
 		server.Start();
 		try {
-			Directory.CreateDirectory(data);
 			Application.persistentDataPath = data;
-			Engine.log = s => Console.WriteLine("log: " + s);
 			Scene.Build(server.url);
 			Run(Console.In, Console.Out);
 		} finally {

@@ -1,4 +1,5 @@
 // The game's scene, built in code: what the Unity editor's scene and prefabs held for the scripts.
+using System.Reflection;
 using UnityEngine;
 using UnityStandardAssets.ImageEffects;
 
@@ -112,18 +113,10 @@ public static class Scene
 
 		cl.SwipeID = -1;
 		cl.minMovement = 50;
-		cl.buttonMissionBackgroundOff = Tex("buttonMissionBackgroundOff");
-		cl.buttonMissionBackgroundOn = Tex("buttonMissionBackgroundOn");
-		cl.buttonMissionBackgroundLock = Tex("buttonMissionBackgroundLock");
-		cl.buttonMissionSpecialBackgroundOff = Tex("buttonMissionSpecialBackgroundOff");
-		cl.buttonMissionSpecialBackgroundOn = Tex("buttonMissionSpecialBackgroundOn");
-		cl.buttonMissionSpecialBackgroundLock = Tex("buttonMissionSpecialBackgroundLock");
-		cl.buttonMissionBackgroundLarge = Tex("buttonMissionBackgroundLarge");
-		cl.lockedapocalypse = Tex("lockedapocalypse");
-		cl.chapterapocalypse = Tex("chapterapocalypse");
-		cl.star = Tex("star");
-		cl.scoreBoard = Tex("scoreBoard");
-		cl.starBoard = Tex("starBoard");
+		// Each of its images, a blank placeholder named after its field.
+		foreach (FieldInfo f in typeof(GUIChooseLevel).GetFields())
+			if (f.FieldType == typeof(Texture2D))
+				f.SetValue(cl, Tex(f.Name));
 
 		return game;
 	}
