@@ -8,9 +8,7 @@ public class MissionTests
 	public void Mission11PlayedByTappingEverythingIsWonAndKept()
 	{
 		using Play play = new Play();
-		play.Run("click Play", "wait 1", "click Play");
-		Assert.True(play.Until(() => play.game.currentStage != Stages.inGame && play.game.currentStage != Stages.chooseLevel, "tapall"));
-		Assert.Equal(Stages.score, play.game.currentStage);
+		play.Win();
 		Level level = Level.getLevel(1, 1);
 		Assert.Equal(play.game.currentScore, level.getScore());
 		Assert.Equal(level.getStars(play.game.currentScore), level.getStars());
@@ -49,8 +47,8 @@ public class MissionTests
 	public void WinScreenLeadsToTheNextMissionAndToTheMenu()
 	{
 		using Play play = new Play();
-		play.Run("click Play", "wait 1", "click Play");
-		Assert.True(play.Until(() => play.game.currentStage == Stages.chooseNickname, "tapall"));
+		play.Win();
+		Assert.True(play.Until(() => play.game.currentStage == Stages.chooseNickname));
 		play.Run("type Ann", "enter", "wait 0.1");
 		Assert.Equal(Stages.win, play.game.currentStage);
 		play.Run("click Next mission", "wait 1.1");

@@ -10,7 +10,7 @@ public class OnlineTests
 	public void ScoreSubmittedFromTheWinScreenShowsInTheLevelsScoreboardWithThePlayersBest()
 	{
 		using Play play = new Play();
-		Win(play);
+		play.Win();
 		Assert.True(play.Until(() => play.game.currentStage == Stages.chooseNickname));
 		play.Run("type NAME", "enter", "wait 0.1");
 		Assert.Equal(Stages.win, play.game.currentStage);
@@ -33,14 +33,14 @@ public class OnlineTests
 	public void NicknameIsKeptAcrossARestartAndEachWinSubmitsOnce()
 	{
 		using Play play = new Play();
-		Win(play);
+		play.Win();
 		Assert.True(play.Until(() => play.game.currentStage == Stages.chooseNickname));
 		play.Run("type NAME", "enter", "wait 1");
 		Assert.Single(play.server.requests, r => r.StartsWith("/submit?"));
 
 		play.Restart();
 		Assert.Equal("NAME", play.game.GetComponent<FileHelper>().currentPseudo);
-		Win(play);
+		play.Win();
 		Assert.True(play.Until(() => play.game.currentStage == Stages.win));
 		play.Run("wait 1");
 		string[] submits = play.server.requests.Where(r => r.StartsWith("/submit?")).ToArray();
@@ -98,14 +98,6 @@ public class OnlineTests
 		play.Run("click Play", "wait 0.1");
 		Assert.True(play.Shows("Top players"));
 		Assert.True(play.Shows(error));
-	}
-
-	// Plays the mission the chapter screen opens on, tapping everything, until it is won.
-	static void Win(Play play)
-	{
-		play.Run("click Play", "wait 1", "click Play");
-		Assert.True(play.Until(() => play.game.currentStage != Stages.inGame && play.game.currentStage != Stages.chooseLevel, "tapall"));
-		Assert.Equal(Stages.score, play.game.currentStage);
 	}
 
 	static string Get(string url)

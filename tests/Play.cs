@@ -47,6 +47,14 @@ public class Play : IDisposable
 		return condition();
 	}
 
+	/// <summary>Plays the mission the chapter screen opens on, tapping everything, until it is won.</summary>
+	public void Win()
+	{
+		Run("click Play", "wait 1", "click Play");
+		Assert.True(Until(() => game.currentStage != Stages.inGame && game.currentStage != Stages.chooseLevel, "tapall"));
+		Assert.Equal(Stages.score, game.currentStage);
+	}
+
 	public bool Shows(string text) => Engine.drawn.Any(d => d.text == text);
 
 	public void Dispose()
