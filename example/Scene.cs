@@ -9,7 +9,7 @@ public static class Scene
 	static readonly string[] meteorites = { "Meteorite01", "Meteorite3", "Meteor2", "meteor4", "minimeteor2", "minimeteor4",
 		"minimeteorite", "minimeteorite01", "minimeteorite3", "fish01" };
 	static readonly string[] satellites = { "acrimsat", "hst", "jason-1", "sputnik", "drone" };
-	static readonly string[] bosses = { "BossMeteor2", "BossMeteorite3" };
+	static readonly string[] bosses = { "BossMeteor2", "BossMeteorite3", "BossMeteor4" };
 
 	public static Apocalypse Build(string scoreServerUrl)
 	{
@@ -70,7 +70,7 @@ public static class Scene
 		cam.tag = "MainCamera";
 		cam.transform.position = new Vector3(3.2f, 0, -14);
 		cam.transform.rotation = Quaternion.identity;
-		cam.AddComponent<Camera>();
+		cam.AddComponent<Camera>().fieldOfView = 110; // wide enough that every hovering UFO shows from a chapter's viewpoint
 		// Survivor mode spawns along the view's edges, so the limits ride with the camera, at depth 12.
 		Limit(cam, "TopLeftLimit", -4, 6);
 		Limit(cam, "TopRightLimit", 4, 6);

@@ -16,6 +16,16 @@ public class MissionTests
 	}
 
 	[Fact]
+	public void Mission41PlayedByTappingEverythingIsWon()
+	{
+		using Play play = new Play();
+		// Its UFO2s hover at their end points, which only a wide view shows.
+		Level.getLevel(4, 1).unlock();
+		play.Win();
+		Assert.Equal(1, Level.getLevel(4, 2).isUnlocked());
+	}
+
+	[Fact]
 	public void Mission11LeftAloneEndsInGameOverAndItsMenuLeadsToTheChapterScreen()
 	{
 		using Play play = new Play();
@@ -159,6 +169,44 @@ public class MissionTests
 		Ufo(new Vector3(-5, 0, 0));
 		play.Run("wait 1");
 		Assert.InRange(cd.damageToEarth - 5, 25, 35);
+	}
+
+	[Fact]
+	public void UfoLaserFinalBlowEndsTheGameAndLeavesTheEarthInactive()
+	{
+		using Play play = new Play();
+		play.Run("wait 0.1");
+		play.game.cd.damageToEarth = 95;
+		Ufo(new Vector3(0, 7, 0));
+		play.Run("wait 2.7");
+		Assert.Equal(Stages.gameOver, play.game.currentStage);
+		Assert.False(play.game.earth.activeSelf);
+	}
+
+	[Fact]
+	public void EarthTurnsMoonOrbitsAndAHitLeavesFlyingDebrisGoneAfterItsTimeOut()
+	{
+		using Play play = new Play();
+		play.Run("wait 0.1");
+		Transform earth = play.game.earth.transform, moon = GameObject.Find("moon").transform;
+		Quaternion turn = earth.rotation;
+		Vector3 orbit = moon.position;
+
+		// Mission 1-1 left alone: its first meteorite hits the earth.
+		play.Run("click Play", "wait 1", "click Play");
+		Assert.True(play.Until(() => GameObject.Find("normalExplosion(Clone)") != null, "wait 0.05", 400));
+		Assert.True(Quaternion.Angle(turn, earth.rotation) > 1);
+		Assert.True(Vector3.Distance(orbit, moon.position) > 1);
+		GameObject explosion = GameObject.Find("normalExplosion(Clone)");
+		Transform debris = explosion.transform.GetChild(0);
+		Vector3 start = debris.position;
+		play.Run("wait 0.2");
+		Assert.True(Vector3.Distance(start, debris.position) > 0.5f);
+		// The mission runs at half speed: its 1 s timeOut is 2 s here.
+		play.Run("wait 1.5");
+		Assert.True(explosion != null);
+		play.Run("wait 0.4");
+		Assert.True(explosion == null);
 	}
 
 	// A still UFO from the prefab, as MeteoriteGenerator.craftItem sets it up.

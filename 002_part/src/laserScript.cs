@@ -32,7 +32,7 @@ public class laserScript : MonoBehaviour {
 			
 			// The coroutine runs on the planet's detector, so it survives this laser being
 			// destroyed.
-			StartCoroutine(cd.earthHit(5));
+			cd.StartCoroutine(cd.earthHit(5));
 		}
 		
 	}
