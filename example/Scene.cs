@@ -72,10 +72,10 @@ public static class Scene
 		cam.transform.rotation = Quaternion.identity;
 		cam.AddComponent<Camera>().fieldOfView = 110; // wide enough that every hovering UFO shows from a chapter's viewpoint
 		// Survivor mode spawns along the view's edges, so the limits ride with the camera, at depth 12.
-		Limit(cam, "TopLeftLimit", -4, 6);
-		Limit(cam, "TopRightLimit", 4, 6);
-		Limit(cam, "BottomLeftLimit", -4, -6);
-		Limit(cam, "BottomRightLimit", 4, -6);
+		Limit(cam, "TopLeftLimit", -10, 15);
+		Limit(cam, "TopRightLimit", 10, 15);
+		Limit(cam, "BottomLeftLimit", -10, -15);
+		Limit(cam, "BottomRightLimit", 10, -15);
 		cam.AddComponent<AudioSource>();
 		cam.AddComponent<FileWriter>();
 		cam.AddComponent<FileHelper>();
