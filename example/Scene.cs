@@ -111,7 +111,6 @@ public static class Scene
 		game.survivorTopURL = scoreServerUrl + "/survivor_top?";
 		game.submitSurvivorURL = scoreServerUrl + "/survivor_submit?";
 
-		cl.SwipeID = -1;
 		cl.minMovement = 50;
 		// Each of its images, a blank placeholder named after its field.
 		foreach (FieldInfo f in typeof(GUIChooseLevel).GetFields())

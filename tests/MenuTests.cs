@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using Xunit;
 
@@ -64,6 +65,13 @@ public class MenuTests
 		play.Run("wait 0.1");
 		Assert.True(play.Shows("Sound off"));
 		Assert.Equal(0f, audio.volume);
+
+		// A first start on a device whose numbers take a decimal comma plays at full sound too.
+		using Play comma = new Play();
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+		try { comma.Restart(); comma.Run("wait 0.1"); } finally { CultureInfo.CurrentCulture = culture; }
+		Assert.Equal(1f, Camera.main.GetComponent<AudioSource>().volume);
 	}
 
 	[Fact]

@@ -21,7 +21,15 @@ public class MissionTests
 		using Play play = new Play();
 		// Its UFO2s hover at their end points, which only a wide view shows.
 		Level.getLevel(4, 1).unlock();
-		play.Win();
+		play.Run("click Play", "wait 1", "click Play");
+
+		// A UFO2 that comes at 37 s closes in on its orbit: it starts on the wide one.
+		System.Func<GameObject> orbiting = () => GameObject.FindGameObjectsWithTag("Meteorite").FirstOrDefault(m => m.GetComponent<GameElementContainer>().gameElement.hasChild);
+		Assert.True(play.Until(() => orbiting() != null, "tapall"));
+		play.Run("wait 0.1");
+		GameObject ufo = orbiting();
+		Assert.True(Mathf.Abs(ufo.transform.position.z - play.game.earth.transform.position.z) > 1);
+		Assert.True(play.Until(() => play.game.currentStage == Stages.score, "tapall"));
 		Assert.Equal(1, Level.getLevel(4, 2).isUnlocked());
 	}
 

@@ -19,14 +19,14 @@ public class FileHelper : MonoBehaviour {
         System.Int32.TryParse(fileData, out interstitialCount);
         if (!fw.fileExists("soundlevel.txt")) fw.writeFile("soundlevel.txt", "1.0");
         fileData = fw.readFile("soundlevel.txt");
-        System.Single.TryParse(fileData, out soundLevel);
+        System.Single.TryParse(fileData, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out soundLevel);
         if (!fw.fileExists("pseudo.txt")) fw.writeFile("pseudo.txt", string.Empty);
         currentPseudo = fw.readFile("pseudo.txt");
     }
     public virtual void setSoundLevel(float soundlevel) {
-        fw.writeFile("soundlevel.txt", soundlevel.ToString());
+        fw.writeFile("soundlevel.txt", soundlevel.ToString(System.Globalization.CultureInfo.InvariantCulture));
         // Round-trips through text so the field matches what the file holds.
-        System.Single.TryParse(soundlevel.ToString(), out soundLevel);
+        System.Single.TryParse(soundlevel.ToString(System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out soundLevel);
     }
     public virtual void increaseInterstitialCount() {
         // The file is written before the field is incremented, and both get the same value.

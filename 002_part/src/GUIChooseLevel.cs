@@ -49,6 +49,7 @@ public class GUIChooseLevel : MonoBehaviour
 		this.borderSize = 10;
 		this.marginLeftRight = 40;
 		this.marginTop = 80;
+		this.SwipeID = -1;
 	}
 
 	public virtual void Start()
@@ -366,7 +367,7 @@ public class GUIChooseLevel : MonoBehaviour
 		}
 
 		//scoreboard
-		if (Level.isChapterLocked(selectedMission) || (selectedLevel.isApocalypse() && PlayerPrefs.GetInt(RuntimeServices.op_Addition("purchase_", "apocalypse")) != 0))
+		if (!Level.isChapterLocked(selectedMission) || (selectedLevel.isApocalypse() && PlayerPrefs.GetInt(RuntimeServices.op_Addition("purchase_", "apocalypse")) != 0))
 		{
 			int delta = 0;
 			// The apocalypse layout is shifted 35 px to the left.

@@ -125,10 +125,10 @@ public class Level
 		{
 			if (l.mission == chapter && l.isUnlocked() != 0)
 			{
-				return true;
+				return false;
 			}
 		}
-		return false;
+		return true;
 	}
 
 	public virtual string getScoreKey()

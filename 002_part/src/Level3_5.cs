@@ -89,7 +89,7 @@ public class Level3_5
 		l.Push(new GameElement(45.5f, "meteorite3", 2, new Vector3(7,15,-12), Vector3.zero, 25, 35, false, 4));
 		l.Push(new GameElement(46.5f, "meteor2", 2, new Vector3(5,17,0), Vector3.zero, 25, 35, false, 3));
 		l.Push(new GameElement(46.5f, "meteor2", 2, new Vector3(7,-17,0), Vector3.zero, 25, 35, false, 3));
-		l.Push(new GameElement(47, "meteor2", 2, new Vector3(5,0,17), Vector3.zero, 25, 35, false));
+		l.Push(new GameElement(47, "meteor2", 2, new Vector3(5,0,17), Vector3.zero, 25, 35, false, 3));
 		l.Push(new GameElement(48, "minimeteorite01", 3, new Vector3(3,0,-17), Vector3.zero, 25, 25, false));
 		l.Push(new GameElement(49, "meteorite01", 2, new Vector3(5,17,0), Vector3.zero, 25, 35, false, 3));
 		l.Push(new GameElement(49.5f, "meteor2", 2, new Vector3(7,-17,0), Vector3.zero, 25, 35, false, 3));

@@ -89,8 +89,8 @@ public class MeteoriteGenerator : MonoBehaviour{
 			}
 			GameElementContainer gec = (GameElementContainer)prefab.GetComponent(typeof(GameElementContainer));
 			gec.gameElement = currentGameElement;
-			// The element starts at time 0 here. UFO2Controller lerps from this startTime.
-			gec.gameElement.startTime = 0;
+			// The element starts now. UFO2Controller lerps from this startTime.
+			gec.gameElement.startTime = Time.time;
 			
 			//set speed
 			goToEarth gte = (goToEarth)prefab.GetComponent(typeof(goToEarth));
@@ -176,22 +176,22 @@ public class MeteoriteGenerator : MonoBehaviour{
 			// nextSeconds.
 			if (survivorPhase % 20 >= 4
 				&& survivorPhase % 20 <= 6){
-				// Next(0,0) returns 0 because the cast truncates 0.2 to 0. The burst windows below
-				// therefore spawn on consecutive frames and replace any camera-move delay.
-				nextSeconds = rnd.Next(0,(int)minSecSurvivor4);
+				// A delay from 0 up to 0.2 s. The burst windows below replace any camera-move
+				// delay.
+				nextSeconds = (float)rnd.NextDouble() * minSecSurvivor4;
 			}
 			
 			if (currentSurvivorPhase >= 2
 				&& survivorPhase % 20 >= 15
 				&& survivorPhase % 20 <= 17){
-				nextSeconds = rnd.Next(0,(int)minSecSurvivor8);
+				nextSeconds = (float)rnd.NextDouble() * minSecSurvivor8;
 			}
 			
 			
 			if (currentSurvivorPhase >= 4
 				&& survivorPhase % 20 >= 8
 				&& survivorPhase % 20 <= 10){
-				nextSeconds = rnd.Next(0,(int)minSecSurvivor12);
+				nextSeconds = (float)rnd.NextDouble() * minSecSurvivor12;
 			}
 			
 			if (currentSurvivorPhase >= 7

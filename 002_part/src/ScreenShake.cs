@@ -37,9 +37,11 @@ public class ScreenShake : MonoBehaviour{
     {
         MotionBlur blur = (MotionBlur)gameObject.GetComponent(typeof(MotionBlur));
         blur.enabled = true; // turn on the script
-        // A second Shake during a shake saves the jittered pose as its origin.
-        originPosition = transform.position;
-        originRotation = transform.rotation;
+        // A second Shake during a shake keeps the rest pose saved by the first.
+        if (shake_intensity <= 0){
+            originPosition = transform.position;
+            originRotation = transform.rotation;
+        }
         // From 0.1 at 0.002 a frame, the shake lasts about 50 frames, whatever the frame rate.
         shake_intensity = .1f;
         shake_decay = 0.002f;
