@@ -20,91 +20,91 @@ public class Level3_4
 		// The same 0.7 factor as the previous stage. Changing it here affects only play after this
 		// stage loads, not the stored entry times. If the spawner counts scaled time, the final
 		// entry at 49 appears after about 70 real seconds.
-		Time.timeScale = (float)0.7;
+		Time.timeScale = 0.7f;
 		// Unlike the previous stage, "acrimsat" speeds vary here between 4, 3.5 and 3. Most are
 		// lower, not a single fixed value.
-		array.Push(new GameElement((float)0, "acrimsat", (float)3.5, new Vector3((float)5, (float)17, (float)(-4)), Vector3.zero, (float)25, (float)20, false));
-		array.Push(new GameElement((float)0.5, "acrimsat", (float)3.5, new Vector3((float)4, (float)18, (float)8), Vector3.zero, (float)25, (float)20, false));
-		array.Push(new GameElement((float)1, "acrimsat", (float)4, new Vector3((float)3, (float)12, (float)(-17)), Vector3.zero, (float)25, (float)20, false));
+		array.Push(new GameElement(0, "acrimsat", 3.5f, new Vector3(5, 17, -4), Vector3.zero, 25, 20, false));
+		array.Push(new GameElement(0.5f, "acrimsat", 3.5f, new Vector3(4, 18, 8), Vector3.zero, 25, 20, false));
+		array.Push(new GameElement(1, "acrimsat", 4, new Vector3(3, 12, -17), Vector3.zero, 25, 20, false));
 		// In this stage "hst" scores 25, not the 30 used in the previous stage. Its speed drops
 		// from 3 toward 2 as the stage goes on, and the trailing count stays 2.
-		array.Push(new GameElement((float)1.5, "hst", (float)3, new Vector3((float)2, (float)5, (float)(-17)), Vector3.zero, (float)25, (float)25, false, 2));
-		array.Push(new GameElement((float)2, "hst", (float)3, new Vector3((float)2, (float)0, (float)15), Vector3.zero, (float)25, (float)25, false, 2));
-		array.Push(new GameElement((float)2.5, "hst", (float)3, new Vector3((float)3, (float)(-10), (float)(-20)), Vector3.zero, (float)25, (float)25, false, 2));
+		array.Push(new GameElement(1.5f, "hst", 3, new Vector3(2, 5, -17), Vector3.zero, 25, 25, false, 2));
+		array.Push(new GameElement(2, "hst", 3, new Vector3(2, 0, 15), Vector3.zero, 25, 25, false, 2));
+		array.Push(new GameElement(2.5f, "hst", 3, new Vector3(3, -10, -20), Vector3.zero, 25, 25, false, 2));
 		// Meteors appear from early on here, mixed with satellites, rather than in a separate
 		// section. The "meteorite3" count is still 4 and the "meteor2"/"meteorite01" counts are 3.
-		array.Push(new GameElement((float)2.5, "meteorite3", (float)2, new Vector3((float)7, (float)9, (float)17), Vector3.zero, (float)25, (float)35, false, 4));
-		array.Push(new GameElement((float)3, "meteorite01", (float)2, new Vector3((float)8, (float)13, (float)(-20)), Vector3.zero, (float)25, (float)35, false, 3));
-		array.Push(new GameElement((float)3.5, "meteor2", (float)2.5, new Vector3((float)5, (float)3, (float)(-15)), Vector3.zero, (float)25, (float)35, false, 3));
-		array.Push(new GameElement((float)4.5, "meteor2", (float)2.5, new Vector3((float)4, (float)(-7), (float)14), Vector3.zero, (float)25, (float)35, false, 3));
-		array.Push(new GameElement((float)4.5, "meteor2", (float)2.5, new Vector3((float)5, (float)(-13), (float)(-17)), Vector3.zero, (float)25, (float)35, false, 3));
-		array.Push(new GameElement((float)5.5, "hst", (float)2.5, new Vector3((float)3, (float)(-15), (float)17), Vector3.zero, (float)25, (float)25, false, 2));
-		array.Push(new GameElement((float)7, "acrimsat", (float)3.5, new Vector3((float)2, (float)15, (float)0), Vector3.zero, (float)25, (float)20, false));
-		array.Push(new GameElement((float)8, "hst", (float)2.5, new Vector3((float)3, (float)(-15), (float)0), Vector3.zero, (float)25, (float)25, false, 2));
-		array.Push(new GameElement((float)9, "acrimsat", (float)3.5, new Vector3((float)3, (float)0, (float)12), Vector3.zero, (float)25, (float)20, false));
-		array.Push(new GameElement((float)10, "acrimsat", (float)3.5, new Vector3((float)4, (float)0, (float)(-12)), Vector3.zero, (float)25, (float)20, false));
-		array.Push(new GameElement((float)11.5, "meteor2", (float)2, new Vector3((float)5, (float)(-17), (float)(-12)), Vector3.zero, (float)25, (float)35, false, 3));
-		array.Push(new GameElement((float)11.5, "meteorite3", (float)2, new Vector3((float)7, (float)(-17), (float)12), Vector3.zero, (float)25, (float)35, false, 4));
-		array.Push(new GameElement((float)12.5, "meteorite01", (float)2, new Vector3((float)8, (float)17, (float)12), Vector3.zero, (float)25, (float)35, false, 3));
-		array.Push(new GameElement((float)12.5, "acrimsat", (float)3, new Vector3((float)5, (float)17, (float)(-14)), Vector3.zero, (float)25, (float)20, false));
+		array.Push(new GameElement(2.5f, "meteorite3", 2, new Vector3(7, 9, 17), Vector3.zero, 25, 35, false, 4));
+		array.Push(new GameElement(3, "meteorite01", 2, new Vector3(8, 13, -20), Vector3.zero, 25, 35, false, 3));
+		array.Push(new GameElement(3.5f, "meteor2", 2.5f, new Vector3(5, 3, -15), Vector3.zero, 25, 35, false, 3));
+		array.Push(new GameElement(4.5f, "meteor2", 2.5f, new Vector3(4, -7, 14), Vector3.zero, 25, 35, false, 3));
+		array.Push(new GameElement(4.5f, "meteor2", 2.5f, new Vector3(5, -13, -17), Vector3.zero, 25, 35, false, 3));
+		array.Push(new GameElement(5.5f, "hst", 2.5f, new Vector3(3, -15, 17), Vector3.zero, 25, 25, false, 2));
+		array.Push(new GameElement(7, "acrimsat", 3.5f, new Vector3(2, 15, 0), Vector3.zero, 25, 20, false));
+		array.Push(new GameElement(8, "hst", 2.5f, new Vector3(3, -15, 0), Vector3.zero, 25, 25, false, 2));
+		array.Push(new GameElement(9, "acrimsat", 3.5f, new Vector3(3, 0, 12), Vector3.zero, 25, 20, false));
+		array.Push(new GameElement(10, "acrimsat", 3.5f, new Vector3(4, 0, -12), Vector3.zero, 25, 20, false));
+		array.Push(new GameElement(11.5f, "meteor2", 2, new Vector3(5, -17, -12), Vector3.zero, 25, 35, false, 3));
+		array.Push(new GameElement(11.5f, "meteorite3", 2, new Vector3(7, -17, 12), Vector3.zero, 25, 35, false, 4));
+		array.Push(new GameElement(12.5f, "meteorite01", 2, new Vector3(8, 17, 12), Vector3.zero, 25, 35, false, 3));
+		array.Push(new GameElement(12.5f, "acrimsat", 3, new Vector3(5, 17, -14), Vector3.zero, 25, 20, false));
 		// Several entries share the time 15.5. They are grouped by equal time values, not by
 		// position, and their starts sit at y ±15 to ±17 and z ±10 to ±12.
-		array.Push(new GameElement((float)15.5, "hst", (float)2, new Vector3((float)2, (float)(-15), (float)(-10)), Vector3.zero, (float)25, (float)25, false, 2));
+		array.Push(new GameElement(15.5f, "hst", 2, new Vector3(2, -15, -10), Vector3.zero, 25, 25, false, 2));
 		// The "mini" types never pass a trailing count and always score 25, unlike their full-size
 		// counterparts at 35.
-		array.Push(new GameElement((float)15.5, "minimeteorite01", (float)3, new Vector3((float)4, (float)(-17), (float)10), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)15.5, "minimeteorite3", (float)3, new Vector3((float)3, (float)17, (float)10), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)15.5, "hst", (float)2, new Vector3((float)3, (float)13, (float)(-12)), Vector3.zero, (float)25, (float)25, false, 2));
-		array.Push(new GameElement((float)18.5, "minimeteorite01", (float)3, new Vector3((float)3, (float)0, (float)(-15)), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)19.5, "acrimsat", (float)3, new Vector3((float)3, (float)0, (float)15), Vector3.zero, (float)25, (float)20, false));
-		array.Push(new GameElement((float)20.5, "meteor2", (float)2, new Vector3((float)3, (float)17, (float)0), Vector3.zero, (float)25, (float)35, false, 3));
-		array.Push(new GameElement((float)21.5, "minimeteor2", (float)3, new Vector3((float)4, (float)(-17), (float)0), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)22.5, "acrimsat", (float)3, new Vector3((float)3, (float)(-17), (float)(-10)), Vector3.zero, (float)25, (float)20, false));
-		array.Push(new GameElement((float)23.5, "acrimsat", (float)3, new Vector3((float)3, (float)(-17), (float)10), Vector3.zero, (float)25, (float)20, false));
-		array.Push(new GameElement((float)24.5, "minimeteor2", (float)3, new Vector3((float)3, (float)17, (float)10), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)25.5, "meteor2", (float)2, new Vector3((float)5, (float)17, (float)(-10)), Vector3.zero, (float)25, (float)35, false, 3));
-		array.Push(new GameElement((float)26, "minimeteorite01", (float)2, new Vector3((float)6, (float)0, (float)(-15)), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)27, "acrimsat", (float)3, new Vector3((float)3, (float)0, (float)15), Vector3.zero, (float)25, (float)20, false));
-		array.Push(new GameElement((float)28, "acrimsat", (float)3, new Vector3((float)3, (float)17, (float)0), Vector3.zero, (float)25, (float)20, false));
-		array.Push(new GameElement((float)29, "meteorite3", (float)2, new Vector3((float)8, (float)(-17), (float)0), Vector3.zero, (float)25, (float)35, false, 4));
-		array.Push(new GameElement((float)30, "minimeteorite01", (float)3, new Vector3((float)5, (float)(-16), (float)(-10)), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)30, "acrimsat", (float)3, new Vector3((float)2, (float)(-16), (float)10), Vector3.zero, (float)25, (float)20, false));
-		array.Push(new GameElement((float)31, "minimeteorite01", (float)3, new Vector3((float)8, (float)16, (float)10), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)31, "acrimsat", (float)3, new Vector3((float)3, (float)16, (float)(-10)), Vector3.zero, (float)25, (float)20, false));
-		array.Push(new GameElement((float)32, "meteorite01", (float)2, new Vector3((float)4, (float)(-13), (float)(-17)), Vector3.zero, (float)25, (float)35, false, 3));
+		array.Push(new GameElement(15.5f, "minimeteorite01", 3, new Vector3(4, -17, 10), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(15.5f, "minimeteorite3", 3, new Vector3(3, 17, 10), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(15.5f, "hst", 2, new Vector3(3, 13, -12), Vector3.zero, 25, 25, false, 2));
+		array.Push(new GameElement(18.5f, "minimeteorite01", 3, new Vector3(3, 0, -15), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(19.5f, "acrimsat", 3, new Vector3(3, 0, 15), Vector3.zero, 25, 20, false));
+		array.Push(new GameElement(20.5f, "meteor2", 2, new Vector3(3, 17, 0), Vector3.zero, 25, 35, false, 3));
+		array.Push(new GameElement(21.5f, "minimeteor2", 3, new Vector3(4, -17, 0), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(22.5f, "acrimsat", 3, new Vector3(3, -17, -10), Vector3.zero, 25, 20, false));
+		array.Push(new GameElement(23.5f, "acrimsat", 3, new Vector3(3, -17, 10), Vector3.zero, 25, 20, false));
+		array.Push(new GameElement(24.5f, "minimeteor2", 3, new Vector3(3, 17, 10), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(25.5f, "meteor2", 2, new Vector3(5, 17, -10), Vector3.zero, 25, 35, false, 3));
+		array.Push(new GameElement(26, "minimeteorite01", 2, new Vector3(6, 0, -15), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(27, "acrimsat", 3, new Vector3(3, 0, 15), Vector3.zero, 25, 20, false));
+		array.Push(new GameElement(28, "acrimsat", 3, new Vector3(3, 17, 0), Vector3.zero, 25, 20, false));
+		array.Push(new GameElement(29, "meteorite3", 2, new Vector3(8, -17, 0), Vector3.zero, 25, 35, false, 4));
+		array.Push(new GameElement(30, "minimeteorite01", 3, new Vector3(5, -16, -10), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(30, "acrimsat", 3, new Vector3(2, -16, 10), Vector3.zero, 25, 20, false));
+		array.Push(new GameElement(31, "minimeteorite01", 3, new Vector3(8, 16, 10), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(31, "acrimsat", 3, new Vector3(3, 16, -10), Vector3.zero, 25, 20, false));
+		array.Push(new GameElement(32, "meteorite01", 2, new Vector3(4, -13, -17), Vector3.zero, 25, 35, false, 3));
 		// "minimeteorite" has no numeric suffix, unlike the other mini types. It must match a name
 		// the spawner recognises for this entry to appear.
-		array.Push(new GameElement((float)32, "minimeteorite", (float)3, new Vector3((float)3, (float)15, (float)17), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)33, "meteorite01", (float)2, new Vector3((float)5, (float)(-15), (float)10), Vector3.zero, (float)25, (float)35, false, 3));
-		array.Push(new GameElement((float)34, "minimeteorite3", (float)3, new Vector3((float)3, (float)(-15), (float)(-15)), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)34, "meteor2", (float)2.5, new Vector3((float)5, (float)15, (float)(-10)), Vector3.zero, (float)25, (float)35, false, 3));
-		array.Push(new GameElement((float)35, "minimeteorite01", (float)3, new Vector3((float)3, (float)13, (float)17), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)36, "minimeteorite3", (float)3, new Vector3((float)3, (float)(-18), (float)8), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)36.5, "meteorite01", (float)2, new Vector3((float)7, (float)12, (float)17), Vector3.zero, (float)25, (float)35, false, 3));
-		array.Push(new GameElement((float)37, "minimeteorite3", (float)3, new Vector3((float)3, (float)(-7), (float)17), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)37.5, "meteorite01", (float)2, new Vector3((float)7, (float)0, (float)17), Vector3.zero, (float)25, (float)35, false, 3));
-		array.Push(new GameElement((float)38, "minimeteorite3", (float)3.5, new Vector3((float)3, (float)7, (float)17), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)38.5, "minimeteor2", (float)2.5, new Vector3((float)3, (float)12, (float)17), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)39, "minimeteorite01", (float)3, new Vector3((float)3, (float)15, (float)20), Vector3.zero, (float)25, (float)25, false));
+		array.Push(new GameElement(32, "minimeteorite", 3, new Vector3(3, 15, 17), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(33, "meteorite01", 2, new Vector3(5, -15, 10), Vector3.zero, 25, 35, false, 3));
+		array.Push(new GameElement(34, "minimeteorite3", 3, new Vector3(3, -15, -15), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(34, "meteor2", 2.5f, new Vector3(5, 15, -10), Vector3.zero, 25, 35, false, 3));
+		array.Push(new GameElement(35, "minimeteorite01", 3, new Vector3(3, 13, 17), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(36, "minimeteorite3", 3, new Vector3(3, -18, 8), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(36.5f, "meteorite01", 2, new Vector3(7, 12, 17), Vector3.zero, 25, 35, false, 3));
+		array.Push(new GameElement(37, "minimeteorite3", 3, new Vector3(3, -7, 17), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(37.5f, "meteorite01", 2, new Vector3(7, 0, 17), Vector3.zero, 25, 35, false, 3));
+		array.Push(new GameElement(38, "minimeteorite3", 3.5f, new Vector3(3, 7, 17), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(38.5f, "minimeteor2", 2.5f, new Vector3(3, 12, 17), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(39, "minimeteorite01", 3, new Vector3(3, 15, 20), Vector3.zero, 25, 25, false));
 		// From here to 149 the spawns alternate one per second between opposite sides. Axis starts
 		// swap sign, such as y -17 then y 17, with the other coordinate at 0.
-		array.Push(new GameElement((float)40.5, "minimeteor2", (float)3.5, new Vector3((float)3, (float)0, (float)15), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)41.5, "minimeteorite01", (float)3.5, new Vector3((float)3, (float)0, (float)(-15)), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)42.5, "minimeteor2", (float)3.5, new Vector3((float)4, (float)(-17), (float)0), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)43.5, "minimeteorite3", (float)3.5, new Vector3((float)2, (float)17, (float)0), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)44.5, "minimeteor2", (float)3.5, new Vector3((float)4, (float)(-17), (float)0), Vector3.zero, (float)25, (float)25, false));
-		array.Push(new GameElement((float)45.5, "minimeteorite3", (float)3.5, new Vector3((float)3, (float)17, (float)0), Vector3.zero, (float)25, (float)25, false));
+		array.Push(new GameElement(40.5f, "minimeteor2", 3.5f, new Vector3(3, 0, 15), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(41.5f, "minimeteorite01", 3.5f, new Vector3(3, 0, -15), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(42.5f, "minimeteor2", 3.5f, new Vector3(4, -17, 0), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(43.5f, "minimeteorite3", 3.5f, new Vector3(2, 17, 0), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(44.5f, "minimeteor2", 3.5f, new Vector3(4, -17, 0), Vector3.zero, 25, 25, false));
+		array.Push(new GameElement(45.5f, "minimeteorite3", 3.5f, new Vector3(3, 17, 0), Vector3.zero, 25, 25, false));
 		// This stage's "meteorite3" speeds are 2 and 2.5. Its score (35) and count (4) stay as in
 		// the previous stage.
-		array.Push(new GameElement((float)46, "meteorite3", (float)2.5, new Vector3((float)7, (float)(-13), (float)17), Vector3.zero, (float)25, (float)35, false, 4));
-		array.Push(new GameElement((float)48, "acrimsat", (float)3, new Vector3((float)2, (float)5, (float)15), Vector3.zero, (float)25, (float)20, false));
+		array.Push(new GameElement(46, "meteorite3", 2.5f, new Vector3(7, -13, 17), Vector3.zero, 25, 35, false, 4));
+		array.Push(new GameElement(48, "acrimsat", 3, new Vector3(2, 5, 15), Vector3.zero, 25, 20, false));
 		// "jason-1" appears only in this stage and takes the same trailing count of 2 as "hst".
 		// Both entries share the time 48 but start on different axes.
-		array.Push(new GameElement((float)48, "jason-1", (float)2.5, new Vector3((float)5, (float)0, (float)(-14)), Vector3.zero, (float)25, (float)25, false, 2));
-		array.Push(new GameElement((float)48, "jason-1", (float)2.5, new Vector3((float)3, (float)(-14), (float)0), Vector3.zero, (float)25, (float)25, false, 2));
+		array.Push(new GameElement(48, "jason-1", 2.5f, new Vector3(5, 0, -14), Vector3.zero, 25, 25, false, 2));
+		array.Push(new GameElement(48, "jason-1", 2.5f, new Vector3(3, -14, 0), Vector3.zero, 25, 25, false, 2));
 		// This entry has the latest time, 49, so it marks the end of this stage's spawn list. Its
 		// start y of 20 is higher than the 12 to 18 range used by the other entries in this stage.
-		array.Push(new GameElement((float)49, "hst", (float)2.5, new Vector3((float)7, (float)20, (float)0), Vector3.zero, (float)25, (float)25, false, 2));
+		array.Push(new GameElement(49, "hst", 2.5f, new Vector3(7, 20, 0), Vector3.zero, 25, 25, false, 2));
 		return array;
 	}
 	#pragma warning restore 414
