@@ -30,7 +30,7 @@ public class FileHelper : MonoBehaviour {
     }
     public virtual void increaseInterstitialCount() {
         // The file is written before the field is incremented, and both get the same value.
-        fw.writeFile("interstitial.txt", ((System.Int32) (interstitialCount + 1)).ToString());
+        fw.writeFile("interstitial.txt", (interstitialCount + 1).ToString());
         interstitialCount++;
     }
     public virtual void setPseudo(string pseudo) {

@@ -7,7 +7,7 @@ public class GUIHelperLogic {
     /// Looks up Apocalypse on the main camera on every click to play the button sound.
     /// </summary>
     public static void ButtonBehavior() {
-        var game = (Apocalypse) (UnityEngine.Camera.main.GetComponent("Apocalypse") as Apocalypse);
+        var game = UnityEngine.Camera.main.GetComponent("Apocalypse") as Apocalypse;
         game.GetComponent<AudioSource>().PlayOneShot(game.audioButton);
     }
 }

@@ -160,12 +160,7 @@ public class Level
 
 	public virtual bool isApocalypse()
 	{
-		bool result = mission == int.MaxValue;
-		if (result)
-		{
-			result = n == int.MaxValue;
-		}
-		return result;
+		return mission == int.MaxValue && n == int.MaxValue;
 	}
 
 	/// <summary>
@@ -236,7 +231,7 @@ public class Level
 
 	public virtual bool isSurvivor()
 	{
-		return (mission == 2147483646 && n == 2147483646) ? true : false;
+		return mission == 2147483646 && n == 2147483646;
 	}
 
 	/// <summary>
@@ -263,7 +258,6 @@ public class Level
 		{
 			level.unlock();
 		}
-		Apocalypse apocalypse = (Apocalypse)Camera.main.GetComponent("Apocalypse");
 		PlayerPrefs.SetInt("purchase_" + "apocalypse", 1);
 		PlayerPrefs.Save();
 	}

@@ -20,7 +20,7 @@ public class ScreenShake : MonoBehaviour{
             transform.position = originPosition + UnityEngine.Random.insideUnitSphere * shake_intensity;
             // Jitter is added straight to the quaternion components without normalising, and it
             // stays within 0.2 times the intensity.
-            transform.rotation = new Quaternion((float)originRotation.x + UnityEngine.Random.Range(-shake_intensity, shake_intensity) * .2f,(float)originRotation.y + UnityEngine.Random.Range(-shake_intensity, shake_intensity) * .2f,(float)originRotation.z + UnityEngine.Random.Range(-shake_intensity, shake_intensity) * .2f,(float)originRotation.w + UnityEngine.Random.Range(-shake_intensity, shake_intensity) * .2f);
+            transform.rotation = new Quaternion(originRotation.x + UnityEngine.Random.Range(-shake_intensity, shake_intensity) * .2f,originRotation.y + UnityEngine.Random.Range(-shake_intensity, shake_intensity) * .2f,originRotation.z + UnityEngine.Random.Range(-shake_intensity, shake_intensity) * .2f,originRotation.w + UnityEngine.Random.Range(-shake_intensity, shake_intensity) * .2f);
             shake_intensity -= shake_decay;
             
             // Restores the exact pose saved by Shake, so the jitter leaves no drift.

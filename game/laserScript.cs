@@ -17,8 +17,6 @@ public class laserScript : MonoBehaviour {
 	
 	public virtual void Update () {
 		
-		Apocalypse g = (Apocalypse) Camera.main.GetComponent(typeof(Apocalypse));
-		
 		transform.position = Vector3.MoveTowards(transform.position, new Vector3(0,0,0), Time.deltaTime * speed);
 		
 		transform.Rotate(Vector3.up * 55 * Time.deltaTime);
