@@ -61,44 +61,44 @@ public class GUIChooseLevel : MonoBehaviour
 	{
 		if (this.game.currentStage == Stages.chooseLevel)
 		{
-			foreach (var t2 in Input.touches)
+			foreach (var touch in Input.touches)
 			{
-				Vector2 vector = t2.position;
+				Vector2 position = touch.position;
 				// Only one finger is tracked at a time: SwipeID is -1 when no swipe is in
 				// progress, and a new touch is adopted only then.
-				if (t2.phase == TouchPhase.Began && this.SwipeID == -1)
+				if (touch.phase == TouchPhase.Began && this.SwipeID == -1)
 				{
-					this.SwipeID = t2.fingerId;
-					this.StartPos = vector;
+					this.SwipeID = touch.fingerId;
+					this.StartPos = position;
 				}
-				else if (t2.fingerId == this.SwipeID)
+				else if (touch.fingerId == this.SwipeID)
 				{
-					Vector2 vector2 = vector - this.StartPos;
-					if (t2.phase == TouchPhase.Moved && vector2.magnitude > this.minMovement)
+					Vector2 swipe = position - this.StartPos;
+					if (touch.phase == TouchPhase.Moved && swipe.magnitude > this.minMovement)
 					{
 						// The swipe ends as soon as it passes minMovement, so one long drag moves
 						// by a single chapter; the finger must lift and touch again for the next
 						// step.
 						this.SwipeID = -1;
 						// Mostly vertical drags are consumed but do nothing.
-						if (!(Mathf.Abs(vector2.x) > Mathf.Abs(vector2.y)))
+						if (!(Mathf.Abs(swipe.x) > Mathf.Abs(swipe.y)))
 						{
 						}
-						else if (vector2.x > 0)
+						else if (swipe.x > 0)
 						{
-							// A right swipe steps back one chapter; the sentinel 2147483647 marks
+							// A right swipe steps back one chapter; the sentinel int.MaxValue marks
 							// the apocalypse chapter, so stepping back from it lands on Level.max
 							// rather than on 2147483646.
 							if (this.selectedMission != 1 && this.selectedMission > 1)
 							{
 								//decrement
-								if (this.selectedMission == 2147483647)
+								if (this.selectedMission == int.MaxValue)
 									this.selectedMission = Level.max;
 								else
 									this.selectedMission--;
 
 								//set useless level
-								if (this.selectedMission == 2147483647)
+								if (this.selectedMission == int.MaxValue)
 									this.setLevel(Level.getApocalypse());
 								else
 									this.setLevel(this.selectedMission, 1);
@@ -106,7 +106,7 @@ public class GUIChooseLevel : MonoBehaviour
 								this.missionChanged();
 							}
 						}
-						else if (this.selectedMission != 2147483647 && this.selectedMission <= 2147483647)
+						else if (this.selectedMission != int.MaxValue && this.selectedMission <= int.MaxValue)
 						{
 							//increment
 							if (this.selectedMission == Level.max)
@@ -121,7 +121,7 @@ public class GUIChooseLevel : MonoBehaviour
 							this.missionChanged();
 						}
 					}
-					else if (t2.phase == TouchPhase.Canceled || t2.phase == TouchPhase.Ended)
+					else if (touch.phase == TouchPhase.Canceled || touch.phase == TouchPhase.Ended)
 						this.SwipeID = -1;
 				}
 			}
@@ -135,7 +135,7 @@ public class GUIChooseLevel : MonoBehaviour
 	public virtual void missionChanged()
 	{
 		float t = 0.5f;
-		Quaternion identity = Quaternion.identity;
+		Quaternion rotation = Quaternion.identity;
 		this.loadScoreboard();
 
 		//Move camera
@@ -148,36 +148,36 @@ public class GUIChooseLevel : MonoBehaviour
 		}
 		else if (this.selectedMission == 2)
 		{
-			identity.eulerAngles = new Vector3(6f, 262f, 0f);
-			this.game.helper.MoveObject(UnityEngine.Camera.main.transform, UnityEngine.Camera.main.transform.position, new Vector3(10f, 0f, 0f), UnityEngine.Camera.main.transform.rotation, identity, t);
+			rotation.eulerAngles = new Vector3(6f, 262f, 0f);
+			this.game.helper.MoveObject(UnityEngine.Camera.main.transform, UnityEngine.Camera.main.transform.position, new Vector3(10f, 0f, 0f), UnityEngine.Camera.main.transform.rotation, rotation, t);
 		}
 		else if (this.selectedMission == 3)
 		{
-			identity.eulerAngles = new Vector3(6f, 225f, 0f);
-			this.game.helper.MoveObject(UnityEngine.Camera.main.transform, UnityEngine.Camera.main.transform.position, new Vector3(8f, 0f, 6f), UnityEngine.Camera.main.transform.rotation, identity, t);
+			rotation.eulerAngles = new Vector3(6f, 225f, 0f);
+			this.game.helper.MoveObject(UnityEngine.Camera.main.transform, UnityEngine.Camera.main.transform.position, new Vector3(8f, 0f, 6f), UnityEngine.Camera.main.transform.rotation, rotation, t);
 		}
 		else if (this.selectedMission == 4)
 		{
-			identity.eulerAngles = new Vector3(6f, 172f, 0f);
-			this.game.helper.MoveObject(UnityEngine.Camera.main.transform, UnityEngine.Camera.main.transform.position, new Vector3(0f, 0f, 10f), UnityEngine.Camera.main.transform.rotation, identity, t);
+			rotation.eulerAngles = new Vector3(6f, 172f, 0f);
+			this.game.helper.MoveObject(UnityEngine.Camera.main.transform, UnityEngine.Camera.main.transform.position, new Vector3(0f, 0f, 10f), UnityEngine.Camera.main.transform.rotation, rotation, t);
 		}
 		else if (this.selectedMission == 5)
 		{
-			identity.eulerAngles = new Vector3(6f, 120f, 0f);
-			this.game.helper.MoveObject(UnityEngine.Camera.main.transform, UnityEngine.Camera.main.transform.position, new Vector3(-8f, 0f, 6f), UnityEngine.Camera.main.transform.rotation, identity, t);
+			rotation.eulerAngles = new Vector3(6f, 120f, 0f);
+			this.game.helper.MoveObject(UnityEngine.Camera.main.transform, UnityEngine.Camera.main.transform.position, new Vector3(-8f, 0f, 6f), UnityEngine.Camera.main.transform.rotation, rotation, t);
 		}
 		else if (this.selectedMission == 6)
 		{
-			identity.eulerAngles = new Vector3(6f, 46f, 0f);
-			this.game.helper.MoveObject(UnityEngine.Camera.main.transform, UnityEngine.Camera.main.transform.position, new Vector3(-8f, 0f, -6f), UnityEngine.Camera.main.transform.rotation, identity, t);
+			rotation.eulerAngles = new Vector3(6f, 46f, 0f);
+			this.game.helper.MoveObject(UnityEngine.Camera.main.transform, UnityEngine.Camera.main.transform.position, new Vector3(-8f, 0f, -6f), UnityEngine.Camera.main.transform.rotation, rotation, t);
 		}
 
 		//normal or apocalypse
-		if (this.selectedMission == 2147483647)
+		if (this.selectedMission == int.MaxValue)
 		{
 			this.game.cd.changeEarthMaterial(1);
-			identity.eulerAngles = new Vector3(0f, 269f, 0f);
-			this.game.helper.MoveObject(UnityEngine.Camera.main.transform, UnityEngine.Camera.main.transform.position, new Vector3(8f, 0f, 0f), UnityEngine.Camera.main.transform.rotation, identity, t);
+			rotation.eulerAngles = new Vector3(0f, 269f, 0f);
+			this.game.helper.MoveObject(UnityEngine.Camera.main.transform, UnityEngine.Camera.main.transform.position, new Vector3(8f, 0f, 0f), UnityEngine.Camera.main.transform.rotation, rotation, t);
 		}
 		else
 			this.game.cd.changeEarthMaterial(5);
@@ -197,7 +197,7 @@ public class GUIChooseLevel : MonoBehaviour
 		guistyle.font = this.game.font2;
 
 		//chapter list
-		if (this.selectedMission == 2147483647)
+		if (this.selectedMission == int.MaxValue)
 		{
 			this.chooseLevelMission(this.selectedMission);
 			this.chooseLevelMissionApocalypse();
@@ -206,10 +206,7 @@ public class GUIChooseLevel : MonoBehaviour
 			this.chooseLevelMission(this.selectedMission);
 
 		//chapter title
-		int bottom = 95;
-		int hauteur = 63;
 		int paddingY = 10;
-		int margin = (this.marginLeftRight);
 		// marginLeftRight is overwritten with 20 on every pass, so the serialized value only lasts
 		// until the first draw.
 		this.marginLeftRight = 20;
@@ -221,13 +218,13 @@ public class GUIChooseLevel : MonoBehaviour
 		if (this.selectedMission != 1 && GUIHelper.Button(new Rect(60f, 5f, 70f, 40f), "<", guistyle) && this.selectedMission > 1)
 		{
 			//decrement
-			if (this.selectedMission == 2147483647)
+			if (this.selectedMission == int.MaxValue)
 				this.selectedMission = Level.max;
 			else
 				this.selectedMission--;
 
 			//set useless level
-			if (this.selectedMission == 2147483647)
+			if (this.selectedMission == int.MaxValue)
 				this.setLevel(Level.getApocalypse());
 			else
 				this.setLevel(this.selectedMission, 1);
@@ -239,14 +236,14 @@ public class GUIChooseLevel : MonoBehaviour
 		guistyle.font = this.game.font3;
 		// The title is taken from selectedLevel, not selectedMission, so it expects setLevel to
 		// keep the two in step.
-		if (this.selectedMission == 2147483647)
+		if (this.selectedMission == int.MaxValue)
 			GUI.Label(new Rect(0f, 5f, 320f, 40f), "Apocalypse", guistyle);
 		else
 			GUI.Label(new Rect(0f, 5f, 320f, 40f), RuntimeServices.op_Addition("Chapter ", selectedLevel.mission.ToString()), guistyle);
 		guistyle.font = this.game.font2;
 
 		//right
-		if (this.selectedMission != 2147483647 && GUIHelper.Button(new Rect(190f, 5f, 70f, 40f), ">", guistyle) && this.selectedMission <= 2147483647)
+		if (this.selectedMission != int.MaxValue && GUIHelper.Button(new Rect(190f, 5f, 70f, 40f), ">", guistyle) && this.selectedMission <= int.MaxValue)
 		{
 			//increment
 			if (this.selectedMission == Level.max)
@@ -307,9 +304,7 @@ public class GUIChooseLevel : MonoBehaviour
 
 		int heightCase = 80;
 
-		string text = null;
-
-		if (mission != 2147483647)
+		if (mission != int.MaxValue)
 		{
 			y = 1;
 			while (y <= 6)
@@ -398,17 +393,17 @@ public class GUIChooseLevel : MonoBehaviour
 			GUI.Label(new Rect(80f + delta, 55f, 250f, 40f), "Top players", guistyle);
 
 			//list
-			string[] arraylist = this.game.web["scoreboard"].ToString().Split(new char[] { "\t"[0] });
-			if (arraylist.Length == 3 || arraylist.Length == 4)
+			string[] columns = this.game.web["scoreboard"].ToString().Split(new char[] { "\t"[0] });
+			if (columns.Length == 3 || columns.Length == 4)
 			{
 				guistyle.alignment = TextAnchor.UpperLeft;
-				GUI.Label(new Rect(130f + delta, 105f, 150f, 300f), arraylist[0], guistyle);
+				GUI.Label(new Rect(130f + delta, 105f, 150f, 300f), columns[0], guistyle);
 
 				guistyle.alignment = TextAnchor.UpperLeft;
-				GUI.Label(new Rect(170f + delta, 105f, 150f, 300f), arraylist[1], guistyle);
+				GUI.Label(new Rect(170f + delta, 105f, 150f, 300f), columns[1], guistyle);
 
 				guistyle.alignment = TextAnchor.UpperRight;
-				GUI.Label(new Rect(200f + delta, 105f, 80f, 300f), arraylist[2], guistyle);
+				GUI.Label(new Rect(200f + delta, 105f, 80f, 300f), columns[2], guistyle);
 			}
 			else
 			{
@@ -421,8 +416,8 @@ public class GUIChooseLevel : MonoBehaviour
 			if (selectedLevel.getScore() != 0)
 			{
 				guistyle.alignment = TextAnchor.MiddleCenter;
-				if (arraylist.Length == 4)
-					GUI.Label(new Rect(80f + delta, 145f, 250f, 290f), arraylist[3], guistyle);
+				if (columns.Length == 4)
+					GUI.Label(new Rect(80f + delta, 145f, 250f, 290f), columns[3], guistyle);
 				else
 					GUI.Label(new Rect(80f + delta, 145f, 250f, 290f), selectedLevel.getScore().ToString(), guistyle);
 			}
@@ -510,7 +505,7 @@ public class GUIChooseLevel : MonoBehaviour
 	public virtual void loadScoreboard(object mission, object level)
 	{
 		string url = null;
-		if (selectedLevel.mission == 2147483647)
+		if (selectedLevel.mission == int.MaxValue)
 			url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(this.game.scoreURL, "?type=apocalypse&platform_id="), SystemInfo.deviceUniqueIdentifier);
 		else
 			url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(this.game.scoreURL, "?type=level_"), mission), "."), level), "&platform_id=") + SystemInfo.deviceUniqueIdentifier;
@@ -522,10 +517,10 @@ public class GUIChooseLevel : MonoBehaviour
 	public virtual void loadScoreboard()
 	{
 		string url = null;
-		if (this.selectedLevel.mission == 2147483647)
+		if (this.selectedLevel.mission == int.MaxValue)
 			url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(this.game.scoreURL, "?type=apocalypse&platform_id="), SystemInfo.deviceUniqueIdentifier);
 		else
-			url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(this.game.scoreURL, "?type=level_"), (object)this.selectedLevel.mission), "."), (object)this.selectedLevel.n), "&platform_id=") + SystemInfo.deviceUniqueIdentifier;
+			url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(this.game.scoreURL, "?type=level_"), this.selectedLevel.mission), "."), this.selectedLevel.n), "&platform_id=") + SystemInfo.deviceUniqueIdentifier;
 		this.StartCoroutine_Auto(this.game.executeGet("scoreboard", url, "Loading . . ."));
 	}
 
