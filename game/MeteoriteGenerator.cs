@@ -10,7 +10,7 @@ public class MeteoriteGenerator : MonoBehaviour{
 	public GameObject Meteorite;
 	public UnityScript.Lang.Array currentLevel;
 	public float startTime;
-	public Apocalypse g;
+	public Apocalypse game;
 	public float nextItemTime;
 	public int survivorPhase = 1;
 	
@@ -24,15 +24,15 @@ public class MeteoriteGenerator : MonoBehaviour{
 
 	// Use this for initialization
 	public virtual void Start(){
-		g = (Apocalypse)Camera.main.GetComponent(typeof(Apocalypse));
-		object levelItems = g.currentLevel.levelCallback.Call(new object[0]);
+		game = (Apocalypse)Camera.main.GetComponent(typeof(Apocalypse));
+		object levelItems = game.currentLevel.levelCallback.Call(new object[0]);
 		// The level callback may return a non-Array, so it is coerced before items are removed
 		// from the front.
 		if(!(levelItems is UnityScript.Lang.Array))levelItems = Boo.Lang.Runtime.RuntimeServices.Coerce(levelItems,typeof(UnityScript.Lang.Array));
 		currentLevel = (UnityScript.Lang.Array)levelItems;
 		startTime = Time.time;
 		nextItemTime = 0;
-		if(g.currentLevel.isSurvivor()){
+		if(game.currentLevel.isSurvivor()){
 			Time.timeScale = 1;
 			TopLeft = GameObject.Find("TopLeftLimit");
 			TopRight = GameObject.Find("TopRightLimit");
@@ -40,7 +40,7 @@ public class MeteoriteGenerator : MonoBehaviour{
 			BottomRight = GameObject.Find("BottomRightLimit");
 			// The survival score baseline, so the first online submit sends only points scored in
 			// this session.
-			lastShootCount = g.currentScore;
+			lastShootCount = game.currentScore;
 		}
 	}
 	
@@ -57,11 +57,11 @@ public class MeteoriteGenerator : MonoBehaviour{
 				
 				currentLevel.RemoveAt(0); //remove the current item
 			}
-		}else if(g.currentLevel.isSurvivor()){ //endless level
+		}else if(game.currentLevel.isSurvivor()){ //endless level
 			survivorMode();
 		}else if(GameObject.FindGameObjectsWithTag("Meteorite").Length == 0 && GameObject.FindGameObjectsWithTag("Meteorite").Length == 0){ //if there is no other items then win...
 			Time.timeScale=1;
-			StartCoroutine(g.win());
+			StartCoroutine(game.win());
 			Destroy(this);
 			
 		}
@@ -69,11 +69,11 @@ public class MeteoriteGenerator : MonoBehaviour{
 	}
 	
 	public virtual void craftItem(GameElement currentGameElement){
-		GameObject prefab;
+		GameObject item;
 		if(currentGameElement.type == "BossMusic"){
-			g.GetComponent<AudioSource>().Stop();
-			g.GetComponent<AudioSource>().clip = g.Apocalypse2Music;
-			g.GetComponent<AudioSource>().Play();
+			game.GetComponent<AudioSource>().Stop();
+			game.GetComponent<AudioSource>().clip = game.Apocalypse2Music;
+			game.GetComponent<AudioSource>().Play();
 		}else if(currentGameElement.type == "RotateEarth"){
 			StartCoroutine(RotateEarth(currentGameElement.startPosition,currentGameElement.endPosition,currentGameElement.speed,currentGameElement.hasChild));
 		}else{
@@ -82,18 +82,18 @@ public class MeteoriteGenerator : MonoBehaviour{
 			if(System.DateTime.Now.Day == 1 && System.DateTime.Now.Month == 4 ){
 				currentGameElement.type = "fish01";
 			}
-			prefab = (GameObject) UnityEngine.Object.Instantiate((UnityEngine.Object)g.getResource(currentGameElement.type),currentGameElement.startPosition,new Quaternion(0,0,0,0));
+			item = (GameObject) UnityEngine.Object.Instantiate(game.getResource(currentGameElement.type),currentGameElement.startPosition,new Quaternion(0,0,0,0));
 			if(currentGameElement.damageToEarth > 100){
 				// A damage value above 100 sets a uniform scale, e.g. 103 gives a scale of 3.
-				prefab.transform.localScale = new Vector3(currentGameElement.damageToEarth - 100,currentGameElement.damageToEarth - 100,currentGameElement.damageToEarth - 100);
+				item.transform.localScale = new Vector3(currentGameElement.damageToEarth - 100,currentGameElement.damageToEarth - 100,currentGameElement.damageToEarth - 100);
 			}
-			GameElementContainer gec = (GameElementContainer)prefab.GetComponent(typeof(GameElementContainer));
+			GameElementContainer gec = (GameElementContainer)item.GetComponent(typeof(GameElementContainer));
 			gec.gameElement = currentGameElement;
 			// The element starts now. UFO2Controller lerps from this startTime.
 			gec.gameElement.startTime = Time.time;
 			
 			//set speed
-			goToEarth gte = (goToEarth)prefab.GetComponent(typeof(goToEarth));
+			goToEarth gte = (goToEarth)item.GetComponent(typeof(goToEarth));
 			if(gte)gte.speed = currentGameElement.speed;
 		}
 	}
@@ -131,26 +131,26 @@ public class MeteoriteGenerator : MonoBehaviour{
 				// random, e.g. Next gives 4, so 4*20-20 = 60 and the tier is 3. The next 20 spawns
 				// then run before the camera moves again.
 				survivorPhase = ((rnd.Next(1,10))*20)-20;
-				UnityScript.Lang.Array posAndRot = (UnityScript.Lang.Array)(System.Array)g.getRandomPositionAndRotation();
-				Quaternion quart = Quaternion.identity;
-				quart.eulerAngles = (Vector3)posAndRot[1];
-				g.helper.MoveObject(Camera.main.transform,Camera.main.transform.position,(Vector3)posAndRot[0],Camera.main.transform.rotation,quart,3);
+				UnityScript.Lang.Array posAndRot = game.getRandomPositionAndRotation();
+				Quaternion rotation = Quaternion.identity;
+				rotation.eulerAngles = (Vector3)posAndRot[1];
+				game.helper.MoveObject(Camera.main.transform,Camera.main.transform.position,(Vector3)posAndRot[0],Camera.main.transform.rotation,rotation,3);
 				nextSeconds = nextSeconds + 4; 
 			}
 			
 			//every ten items, update score online!
-			if(survivorPhase % 10 == 0 && ((g.currentScore - lastShootCount) != 0) && g.googleId != string.Empty){
-				string data = "google_id=" + g.googleId + "&score=" + (g.currentScore - lastShootCount);
+			if(survivorPhase % 10 == 0 && ((game.currentScore - lastShootCount) != 0) && game.googleId != string.Empty){
+				string data = "google_id=" + game.googleId + "&score=" + (game.currentScore - lastShootCount);
 				// The request runs as a coroutine, so the achievement check below reads the
 				// earlier response, not the reply to this submission.
-				StartCoroutine(g.executeGet("survivor",g.submitSurvivorURL + data,g.web["survivor"].ToString()));
+				StartCoroutine(game.executeGet("survivor",game.submitSurvivorURL + data,game.web["survivor"].ToString()));
 				
 				//update archivements! just to check
 				int currentScore;
 				// Reads the second ';'-separated field of the cached survivor response. Without a
 				// second field the index throws; a non-numeric field leaves currentScore at 0 and
 				// no achievement is reported.
-				int.TryParse(((string)g.web["survivor"].ToString().Split(";"[0])[1]),out currentScore);
+				int.TryParse(game.web["survivor"].ToString().Split(";"[0])[1],out currentScore);
 				if(currentScore >= 10)PlayGamesPlatform.Instance.ReportProgress("ACHIEVEMENT_ID_SURVIVOR_10",100.0f,delegate(bool success){              });
 				if(currentScore >= 50)PlayGamesPlatform.Instance.ReportProgress("ACHIEVEMENT_ID_SURVIVOR_50",100.0f,delegate(bool success){              });
 				if(currentScore >= 100)PlayGamesPlatform.Instance.ReportProgress("ACHIEVEMENT_ID_SURVIVOR_100",100.0f,delegate(bool success){              });
@@ -162,7 +162,7 @@ public class MeteoriteGenerator : MonoBehaviour{
 				if(currentScore >= 10000)PlayGamesPlatform.Instance.ReportProgress("ACHIEVEMENT_ID_SURVIVOR_10000",100.0f,delegate(bool success){              });
 				// Only the score gained since the last submit is sent, e.g. 57 now and 40 last
 				// time sends 17.
-				lastShootCount = g.currentScore;
+				lastShootCount = game.currentScore;
 			}
 			
 			int currentSurvivorPhase = survivorPhase/20;
@@ -228,28 +228,28 @@ public class MeteoriteGenerator : MonoBehaviour{
 		
 		
 		//from where it will appear
-		int firstOrSecondWay = UnityEngine.Random.Range(1,5);
+		int edge = UnityEngine.Random.Range(1,5);
 		Vector3 randomStart = new Vector3();
-		Vector3 singleStart = new Vector3();
-		Vector3 singleEnd = new Vector3();
+		Vector3 edgeStart = new Vector3();
+		Vector3 edgeEnd = new Vector3();
 		
-		if(firstOrSecondWay == 1){
-			singleStart = TopLeft.transform.position;
-			singleEnd = TopRight.transform.position;
-		}else if(firstOrSecondWay == 2){
-			singleStart = TopRight.transform.position;
-			singleEnd = BottomRight.transform.position;
-		}else if(firstOrSecondWay == 3){
-			singleStart = BottomLeft.transform.position;
-			singleEnd = BottomRight.transform.position;
-		}else if(firstOrSecondWay == 4){
-			singleStart = TopLeft.transform.position;
-			singleEnd = BottomLeft.transform.position;
+		if(edge == 1){
+			edgeStart = TopLeft.transform.position;
+			edgeEnd = TopRight.transform.position;
+		}else if(edge == 2){
+			edgeStart = TopRight.transform.position;
+			edgeEnd = BottomRight.transform.position;
+		}else if(edge == 3){
+			edgeStart = BottomLeft.transform.position;
+			edgeEnd = BottomRight.transform.position;
+		}else if(edge == 4){
+			edgeStart = TopLeft.transform.position;
+			edgeEnd = BottomLeft.transform.position;
 		}
 		
 		// Picks a random point along one edge between two of the four limit markers, which are
 		// found only in survival Start.
-		randomStart = Vector3.Lerp(singleStart,singleEnd,UnityEngine.Random.value);
+		randomStart = Vector3.Lerp(edgeStart,edgeEnd,UnityEngine.Random.value);
 		
 		//create the object
 		string item = items[rnd.Next(0,items.Length)];
@@ -264,7 +264,7 @@ public class MeteoriteGenerator : MonoBehaviour{
 	public virtual IEnumerator RotateEarth(Vector3 camRot,Vector3 camPos,float speed,bool waitForAllObjectDeath){
 		
 		//Only for those levels what a wait all objects are dead
-		if(g.currentLevel.isApocalypse())waitForAllObjectDeath = true;
+		if(game.currentLevel.isApocalypse())waitForAllObjectDeath = true;
 		if(waitForAllObjectDeath){
 			while(GameObject.FindGameObjectsWithTag("Meteorite").Length > 0){
 				yield return new WaitForSeconds(0.5f);
@@ -272,15 +272,15 @@ public class MeteoriteGenerator : MonoBehaviour{
 		}
 		
 		//vars
-		Quaternion camRotQuart  = Quaternion.identity;
-		Quaternion camRotQuart2 = Quaternion.identity;
+		Quaternion fromRotation  = Quaternion.identity;
+		Quaternion toRotation = Quaternion.identity;
 		
 		//rotate
-		camRotQuart = Camera.main.transform.rotation;
+		fromRotation = Camera.main.transform.rotation;
 		// camRot holds Euler angles, while camPos is the target position.
-		camRotQuart2.eulerAngles = camRot;
+		toRotation.eulerAngles = camRot;
 		
-		g.helper.MoveObject(Camera.main.transform,Camera.main.transform.position,camPos,camRotQuart,camRotQuart2,speed);
+		game.helper.MoveObject(Camera.main.transform,Camera.main.transform.position,camPos,fromRotation,toRotation,speed);
 	}
 	
 }

@@ -12,8 +12,8 @@ public class UFOController : MonoBehaviour {
 	
 	public virtual void Start() 
 	{
-		GameElementContainer g = (GameElementContainer) GetComponent(typeof(GameElementContainer));
-		ge = g.gameElement;
+		GameElementContainer gec = (GameElementContainer) GetComponent(typeof(GameElementContainer));
+		ge = gec.gameElement;
 		earth = GameObject.Find("terre");
 		cd = (collisionDetector) earth.GetComponent(typeof(collisionDetector));
 		emitting = false;

@@ -3,13 +3,13 @@ using System.Collections;
 
 public class UFOShoot : MonoBehaviour {
 	
-	public Apocalypse g;
+	public Apocalypse game;
 	
 	public float shotRate = 2f;
 	public AudioClip LaserShotSound;
 	
 	public virtual void Start(){
-		g = (Apocalypse) Camera.main.GetComponent(typeof(Apocalypse));}
+		game = (Apocalypse) Camera.main.GetComponent(typeof(Apocalypse));}
 	
 	/// <summary>
 	/// Waits one second after first becoming visible before the shooting loop starts.
@@ -29,14 +29,14 @@ public class UFOShoot : MonoBehaviour {
 			if(GetComponent<Renderer>().isVisible){
 				// The laser prefab is loaded and tinted red once, then shared by all saucers
 				// through the camera's game script.
-				if(!g.lasershot)
+				if(!game.lasershot)
 				{
-					g.lasershot = (GameObject) Resources.Load("lasershot");
-					g.lasershot.GetComponent<Light>().color = Color.red;
+					game.lasershot = (GameObject) Resources.Load("lasershot");
+					game.lasershot.GetComponent<Light>().color = Color.red;
 					
 				}
-				g.GetComponent<AudioSource>().PlayOneShot(LaserShotSound);
-				Instantiate(g.lasershot, transform.position, new Quaternion());
+				game.GetComponent<AudioSource>().PlayOneShot(LaserShotSound);
+				Instantiate(game.lasershot, transform.position, new Quaternion());
 			}
 			yield return new WaitForSeconds(shotRate);
 			yield return null;
