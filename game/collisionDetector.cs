@@ -32,8 +32,8 @@ public class collisionDetector : MonoBehaviour
 		
 		game.GetComponent<AudioSource>().PlayOneShot(earthShotSound);
 		
-		GameObject booeyInstance = (GameObject) Instantiate(normalExplosion, collision.contacts[0].point, rot);
-		Destroy (booeyInstance, 1);
+		GameObject explosion = Instantiate(normalExplosion, collision.contacts[0].point, rot);
+		Destroy (explosion, 1);
 		
 		GameElementContainer g = (GameElementContainer) collision.transform.gameObject.GetComponent(typeof(GameElementContainer));
 		
@@ -68,13 +68,11 @@ public class collisionDetector : MonoBehaviour
 		// is deactivated.
 		if(damageToEarth >= 100) {
 			
-			Apocalypse game = (Apocalypse) Camera.main.GetComponent(typeof(Apocalypse));
-		
 			game.GetComponent<AudioSource>().PlayOneShot(earthExplosionSound);
 		
 			Handheld.Vibrate ();
 		
-			GameObject earthExplosion = (GameObject) Instantiate(finalExplosion, new Vector3(0,0,0), Quaternion.identity);
+			GameObject earthExplosion = Instantiate(finalExplosion, new Vector3(0,0,0), Quaternion.identity);
 			Destroy (earthExplosion, 4);
 			
 			yield return StartCoroutine(game.gameOver());

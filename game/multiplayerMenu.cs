@@ -29,11 +29,6 @@ public class multiplayerMenu : MonoBehaviour {
 	
 	public virtual  void updateGUIView()
 	{
-		GUIStyle myGUIStyle  = new GUIStyle();
-		myGUIStyle.normal.textColor = Color.white;
-		myGUIStyle.alignment  = TextAnchor.MiddleCenter;
-		myGUIStyle.font = game.font2;
-
 		// Only these two states draw anything; transition and other states show nothing.
 		if(currentState==MultiPlayerState.choose) 
 			chooseMode();
@@ -73,13 +68,13 @@ public class multiplayerMenu : MonoBehaviour {
 
 	public virtual  void survivorMenu()
 	{
-		int textureSize = 0;
+		int wait = 0;
 
 		GUIStyle myGUIStyle  = new GUIStyle();
 		
 		// Shifts every scoreboard column 60 px left, e.g. the first column starts at 130 + -60 =
 		// 70.
-		int iX = -60;
+		int delta = -60;
 
 		myGUIStyle  = new GUIStyle();
 
@@ -104,19 +99,19 @@ public class multiplayerMenu : MonoBehaviour {
 		{
 
 			myGUIStyle.alignment  = TextAnchor.MiddleLeft;
-			GUI.Label(new Rect(130+iX, 85, 150, 380), tokens[0], myGUIStyle);
+			GUI.Label(new Rect(130+delta, 85, 150, 380), tokens[0], myGUIStyle);
 
 			myGUIStyle.alignment  = TextAnchor.MiddleLeft;
-			GUI.Label(new Rect(170+iX, 85, 150, 380), tokens[1], myGUIStyle);
+			GUI.Label(new Rect(170+delta, 85, 150, 380), tokens[1], myGUIStyle);
 
 			myGUIStyle.alignment  = TextAnchor.MiddleRight;
-			GUI.Label(new Rect(235+iX, 85, 80, 380), tokens[2], myGUIStyle);
+			GUI.Label(new Rect(235+delta, 85, 80, 380), tokens[2], myGUIStyle);
 
 		}
 		else
 		{
 			myGUIStyle.alignment  = TextAnchor.MiddleCenter;
-			GUI.Label(new Rect(80+iX, 5, 250, 290), game.web["survivor_top"].ToString(), myGUIStyle);
+			GUI.Label(new Rect(80+delta, 5, 250, 290), game.web["survivor_top"].ToString(), myGUIStyle);
 		}
 
 
@@ -130,7 +125,7 @@ public class multiplayerMenu : MonoBehaviour {
 
 		if(GUIHelper.Button(r, "Play", myGUIStyle))
 		{
-			StartCoroutine(game.inGame(Level.getSurvivorLevel(), textureSize));
+			StartCoroutine(game.inGame(Level.getSurvivorLevel(), wait));
 
 		}
 
