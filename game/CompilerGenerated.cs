@@ -4,10 +4,10 @@ namespace CompilerGenerated {
 
 	// The callable UnityScript made around a method that takes a bool (GUIWin hands
 	// startCurrentMission to showInterstitial), as Level.LevelLoader wraps its loader.
-	public sealed class az : Boo.Lang.ICallable {
+	public sealed class BoolCallable : Boo.Lang.ICallable {
 		private readonly Action<bool> method;
 
-		public az(Action<bool> method) {
+		public BoolCallable(Action<bool> method) {
 			this.method = method;
 		}
 

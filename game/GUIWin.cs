@@ -8,7 +8,7 @@ public class GUIWin : MonoBehaviour {
     public GUIWin() {
     }
     public virtual void Start() {
-        this.game = (Apocalypse) (UnityEngine.Camera.main.GetComponent("Apocalypse") as Apocalypse);
+        this.game = UnityEngine.Camera.main.GetComponent("Apocalypse") as Apocalypse;
     }
     /// <summary>
     /// Draws the score screen and must be driven once per GUI pass, since it calls GUI.Label. Each
@@ -129,7 +129,7 @@ public class GUIWin : MonoBehaviour {
         textStyle.normal.background = game.buttonBackground;
         if (!game.currentLevel.isApocalypse() && GUIHelper.Button(new UnityEngine.Rect(85, 380, 150, 50), "Next mission", textStyle)) {
             game.currentLevel = Level.getNextLevel(game.currentLevel);
-            game.showInterstitial((Boo.Lang.ICallable) new CompilerGenerated.az(this.startCurrentMission));
+            game.showInterstitial(new CompilerGenerated.BoolCallable(this.startCurrentMission));
         }
         if (GUIHelper.Button(new UnityEngine.Rect(85, 320, 150, 50), "Menu", textStyle)) {
             game.GetComponent<AudioSource>().Stop();
