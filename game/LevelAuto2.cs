@@ -15,8 +15,6 @@ public class LevelAuto2 {
 			// physics and animation for the whole game, not just this level, and holds until other
 			// code resets it.
 			Time.timeScale = 0.7f;
-			// This counter is never read in the level.
-			var i = 0;
 
 			// The first argument is the start time. With time scaled to 0.7, an entry at 10 plays
 			// about 14.3 real seconds after start.
